@@ -1,0 +1,9 @@
+namespace Pelsalia.Contracts.Model.Interfaces;
+
+/// <summary>
+/// Exposes the TipPelsaliaNoId identifier.
+/// </summary>
+public interface ITipPelsaliaNo
+{
+    string TipPelsaliaNoId { get; }
+}

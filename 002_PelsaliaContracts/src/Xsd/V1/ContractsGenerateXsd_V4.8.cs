@@ -1,0 +1,1468 @@
+namespace Pelsalia.Contracts.Xsd.V1 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://taldetec.durs.si/xsd/pelsalia/pelsalia6_ko_dnevniki_sl")]
+    public partial class DnevnikiPelsaliaListic_Type {
+        
+        private long zAPSTField;
+        
+        private string lISTIC_IDField;
+        
+        private short vRSTA_LISTICAField;
+        
+        private short sTATUSField;
+        
+        private decimal vREDNOSTField;
+        
+        private System.DateTime dATUM_IZDAJEField;
+        
+        private string mESTO_IZDAJE_INField;
+        
+        private string mESTO_IZDAJE_BLField;
+        
+        private System.DateTime dATUM_PORABEField;
+        
+        private bool dATUM_PORABEFieldSpecified;
+        
+        private string mESTO_PORABE_INField;
+        
+        private string mESTO_PORABE_BLField;
+        
+        private System.DateTime dATUM_STORNOField;
+        
+        private bool dATUM_STORNOFieldSpecified;
+        
+        private System.DateTime dATUM_VELJA_DOField;
+        
+        private bool dATUM_VELJA_DOFieldSpecified;
+        
+        private System.DateTime oBRDAN_PORABEField;
+        
+        private bool oBRDAN_PORABEFieldSpecified;
+        
+        private System.DateTime oBRDAN_IZDAJEField;
+        
+        public long ZAPST {
+            get {
+                return this.zAPSTField;
+            }
+            set {
+                this.zAPSTField = value;
+            }
+        }
+        
+        public string LISTIC_ID {
+            get {
+                return this.lISTIC_IDField;
+            }
+            set {
+                this.lISTIC_IDField = value;
+            }
+        }
+        
+        public short VRSTA_LISTICA {
+            get {
+                return this.vRSTA_LISTICAField;
+            }
+            set {
+                this.vRSTA_LISTICAField = value;
+            }
+        }
+        
+        public short STATUS {
+            get {
+                return this.sTATUSField;
+            }
+            set {
+                this.sTATUSField = value;
+            }
+        }
+        
+        public decimal VREDNOST {
+            get {
+                return this.vREDNOSTField;
+            }
+            set {
+                this.vREDNOSTField = value;
+            }
+        }
+        
+        public System.DateTime DATUM_IZDAJE {
+            get {
+                return this.dATUM_IZDAJEField;
+            }
+            set {
+                this.dATUM_IZDAJEField = value;
+            }
+        }
+        
+        public string MESTO_IZDAJE_IN {
+            get {
+                return this.mESTO_IZDAJE_INField;
+            }
+            set {
+                this.mESTO_IZDAJE_INField = value;
+            }
+        }
+        
+        public string MESTO_IZDAJE_BL {
+            get {
+                return this.mESTO_IZDAJE_BLField;
+            }
+            set {
+                this.mESTO_IZDAJE_BLField = value;
+            }
+        }
+        
+        public System.DateTime DATUM_PORABE {
+            get {
+                return this.dATUM_PORABEField;
+            }
+            set {
+                this.dATUM_PORABEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DATUM_PORABESpecified {
+            get {
+                return this.dATUM_PORABEFieldSpecified;
+            }
+            set {
+                this.dATUM_PORABEFieldSpecified = value;
+            }
+        }
+        
+        public string MESTO_PORABE_IN {
+            get {
+                return this.mESTO_PORABE_INField;
+            }
+            set {
+                this.mESTO_PORABE_INField = value;
+            }
+        }
+        
+        public string MESTO_PORABE_BL {
+            get {
+                return this.mESTO_PORABE_BLField;
+            }
+            set {
+                this.mESTO_PORABE_BLField = value;
+            }
+        }
+        
+        public System.DateTime DATUM_STORNO {
+            get {
+                return this.dATUM_STORNOField;
+            }
+            set {
+                this.dATUM_STORNOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DATUM_STORNOSpecified {
+            get {
+                return this.dATUM_STORNOFieldSpecified;
+            }
+            set {
+                this.dATUM_STORNOFieldSpecified = value;
+            }
+        }
+        
+        public System.DateTime DATUM_VELJA_DO {
+            get {
+                return this.dATUM_VELJA_DOField;
+            }
+            set {
+                this.dATUM_VELJA_DOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DATUM_VELJA_DOSpecified {
+            get {
+                return this.dATUM_VELJA_DOFieldSpecified;
+            }
+            set {
+                this.dATUM_VELJA_DOFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime OBRDAN_PORABE {
+            get {
+                return this.oBRDAN_PORABEField;
+            }
+            set {
+                this.oBRDAN_PORABEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OBRDAN_PORABESpecified {
+            get {
+                return this.oBRDAN_PORABEFieldSpecified;
+            }
+            set {
+                this.oBRDAN_PORABEFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime OBRDAN_IZDAJE {
+            get {
+                return this.oBRDAN_IZDAJEField;
+            }
+            set {
+                this.oBRDAN_IZDAJEField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://taldetec.durs.si/xsd/pelsalia/pelsalia6_ko_dnevniki_sl")]
+    public partial class DnevnikiPelsaliaBlagajnaPromet_Type {
+        
+        private long zAPSTField;
+        
+        private System.DateTime dATUMField;
+        
+        private System.DateTime oBRDANField;
+        
+        private string dOGODEK_NO_IDField;
+        
+        private string dOGODEK_IDField;
+        
+        private string oPIS_PELSALIAField;
+        
+        private string iN_IDField;
+        
+        private string bLAGAJNA_IDField;
+        
+        private string uPORABNIK_IDField;
+        
+        private decimal vREDNOSTField;
+        
+        private string sT_ZETONOVField;
+        
+        private string zETON_IDField;
+        
+        private string lISTIC_IDField;
+        
+        private short vRSTA_LISTICAField;
+        
+        private bool vRSTA_LISTICAFieldSpecified;
+        
+        private string rBP_IDField;
+        
+        private long kARTICA_STEVILKAField;
+        
+        private bool kARTICA_STEVILKAFieldSpecified;
+        
+        private decimal sTARA_VREDNOSTField;
+        
+        private bool sTARA_VREDNOSTFieldSpecified;
+        
+        private string sTARO_ST_ZETONOVField;
+        
+        private long sTARA_ZAPSTField;
+        
+        private bool sTARA_ZAPSTFieldSpecified;
+        
+        private short pOPRAVEKField;
+        
+        private short vRSTA_INField;
+        
+        public long ZAPST {
+            get {
+                return this.zAPSTField;
+            }
+            set {
+                this.zAPSTField = value;
+            }
+        }
+        
+        public System.DateTime DATUM {
+            get {
+                return this.dATUMField;
+            }
+            set {
+                this.dATUMField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime OBRDAN {
+            get {
+                return this.oBRDANField;
+            }
+            set {
+                this.oBRDANField = value;
+            }
+        }
+        
+        public string DOGODEK_NO_ID {
+            get {
+                return this.dOGODEK_NO_IDField;
+            }
+            set {
+                this.dOGODEK_NO_IDField = value;
+            }
+        }
+        
+        public string DOGODEK_ID {
+            get {
+                return this.dOGODEK_IDField;
+            }
+            set {
+                this.dOGODEK_IDField = value;
+            }
+        }
+        
+        public string OPIS_PELSALIA {
+            get {
+                return this.oPIS_PELSALIAField;
+            }
+            set {
+                this.oPIS_PELSALIAField = value;
+            }
+        }
+        
+        public string IN_ID {
+            get {
+                return this.iN_IDField;
+            }
+            set {
+                this.iN_IDField = value;
+            }
+        }
+        
+        public string BLAGAJNA_ID {
+            get {
+                return this.bLAGAJNA_IDField;
+            }
+            set {
+                this.bLAGAJNA_IDField = value;
+            }
+        }
+        
+        public string UPORABNIK_ID {
+            get {
+                return this.uPORABNIK_IDField;
+            }
+            set {
+                this.uPORABNIK_IDField = value;
+            }
+        }
+        
+        public decimal VREDNOST {
+            get {
+                return this.vREDNOSTField;
+            }
+            set {
+                this.vREDNOSTField = value;
+            }
+        }
+        
+        public string ST_ZETONOV {
+            get {
+                return this.sT_ZETONOVField;
+            }
+            set {
+                this.sT_ZETONOVField = value;
+            }
+        }
+        
+        public string ZETON_ID {
+            get {
+                return this.zETON_IDField;
+            }
+            set {
+                this.zETON_IDField = value;
+            }
+        }
+        
+        public string LISTIC_ID {
+            get {
+                return this.lISTIC_IDField;
+            }
+            set {
+                this.lISTIC_IDField = value;
+            }
+        }
+        
+        public short VRSTA_LISTICA {
+            get {
+                return this.vRSTA_LISTICAField;
+            }
+            set {
+                this.vRSTA_LISTICAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VRSTA_LISTICASpecified {
+            get {
+                return this.vRSTA_LISTICAFieldSpecified;
+            }
+            set {
+                this.vRSTA_LISTICAFieldSpecified = value;
+            }
+        }
+        
+        public string RBP_ID {
+            get {
+                return this.rBP_IDField;
+            }
+            set {
+                this.rBP_IDField = value;
+            }
+        }
+        
+        public long KARTICA_STEVILKA {
+            get {
+                return this.kARTICA_STEVILKAField;
+            }
+            set {
+                this.kARTICA_STEVILKAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KARTICA_STEVILKASpecified {
+            get {
+                return this.kARTICA_STEVILKAFieldSpecified;
+            }
+            set {
+                this.kARTICA_STEVILKAFieldSpecified = value;
+            }
+        }
+        
+        public decimal STARA_VREDNOST {
+            get {
+                return this.sTARA_VREDNOSTField;
+            }
+            set {
+                this.sTARA_VREDNOSTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool STARA_VREDNOSTSpecified {
+            get {
+                return this.sTARA_VREDNOSTFieldSpecified;
+            }
+            set {
+                this.sTARA_VREDNOSTFieldSpecified = value;
+            }
+        }
+        
+        public string STARO_ST_ZETONOV {
+            get {
+                return this.sTARO_ST_ZETONOVField;
+            }
+            set {
+                this.sTARO_ST_ZETONOVField = value;
+            }
+        }
+        
+        public long STARA_ZAPST {
+            get {
+                return this.sTARA_ZAPSTField;
+            }
+            set {
+                this.sTARA_ZAPSTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool STARA_ZAPSTSpecified {
+            get {
+                return this.sTARA_ZAPSTFieldSpecified;
+            }
+            set {
+                this.sTARA_ZAPSTFieldSpecified = value;
+            }
+        }
+        
+        public short POPRAVEK {
+            get {
+                return this.pOPRAVEKField;
+            }
+            set {
+                this.pOPRAVEKField = value;
+            }
+        }
+        
+        public short VRSTA_IN {
+            get {
+                return this.vRSTA_INField;
+            }
+            set {
+                this.vRSTA_INField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://taldetec.durs.si/xsd/pelsalia/pelsalia6_ko_dnevniki_sl")]
+    public partial class DnevnikiPelsaliaDogodekPromet_Type {
+        
+        private long zAPSTField;
+        
+        private System.DateTime dATUMField;
+        
+        private System.DateTime oBRDANField;
+        
+        private string iN_IDField;
+        
+        private string dOGODEK_NO_IDField;
+        
+        private string dOGODEK_IDField;
+        
+        private decimal vREDNOSTField;
+        
+        private bool vREDNOSTFieldSpecified;
+        
+        private int sT_KREDITOVField;
+        
+        private bool sT_KREDITOVFieldSpecified;
+        
+        private int sT_ZETONOVField;
+        
+        private bool sT_ZETONOVFieldSpecified;
+        
+        private int sT_BANKOVCEVField;
+        
+        private bool sT_BANKOVCEVFieldSpecified;
+        
+        private string rBP_IDField;
+        
+        private long kARTICA_STEVILKAField;
+        
+        private bool kARTICA_STEVILKAFieldSpecified;
+        
+        private string pROG_IDField;
+        
+        private string sKLADField;
+        
+        private int nIVOField;
+        
+        private bool nIVOFieldSpecified;
+        
+        private string lISTIC_IDField;
+        
+        private short vRSTA_LISTICAField;
+        
+        private bool vRSTA_LISTICAFieldSpecified;
+        
+        private long zAPST_LISTICA_IAField;
+        
+        private bool zAPST_LISTICA_IAFieldSpecified;
+        
+        private string uPORABNIK_IDField;
+        
+        private string gENERATOR_IDField;
+        
+        private long eLEMENT_ZAPSTField;
+        
+        private bool eLEMENT_ZAPSTFieldSpecified;
+        
+        private int iZIDField;
+        
+        private bool iZIDFieldSpecified;
+        
+        private string pOSEBNA_IGRA_TURNIRField;
+        
+        private string vSTOPNA_TOCKAField;
+        
+        private string nAPAKAField;
+        
+        private string oPISField;
+        
+        private string oPIS_PELSALIAField;
+        
+        private string kOMENTARField;
+        
+        private decimal sTARA_VREDNOSTField;
+        
+        private bool sTARA_VREDNOSTFieldSpecified;
+        
+        private long sTARA_ZAPSTField;
+        
+        private bool sTARA_ZAPSTFieldSpecified;
+        
+        private short pOPRAVEKField;
+        
+        private short vRSTA_INField;
+        
+        public long ZAPST {
+            get {
+                return this.zAPSTField;
+            }
+            set {
+                this.zAPSTField = value;
+            }
+        }
+        
+        public System.DateTime DATUM {
+            get {
+                return this.dATUMField;
+            }
+            set {
+                this.dATUMField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime OBRDAN {
+            get {
+                return this.oBRDANField;
+            }
+            set {
+                this.oBRDANField = value;
+            }
+        }
+        
+        public string IN_ID {
+            get {
+                return this.iN_IDField;
+            }
+            set {
+                this.iN_IDField = value;
+            }
+        }
+        
+        public string DOGODEK_NO_ID {
+            get {
+                return this.dOGODEK_NO_IDField;
+            }
+            set {
+                this.dOGODEK_NO_IDField = value;
+            }
+        }
+        
+        public string DOGODEK_ID {
+            get {
+                return this.dOGODEK_IDField;
+            }
+            set {
+                this.dOGODEK_IDField = value;
+            }
+        }
+        
+        public decimal VREDNOST {
+            get {
+                return this.vREDNOSTField;
+            }
+            set {
+                this.vREDNOSTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VREDNOSTSpecified {
+            get {
+                return this.vREDNOSTFieldSpecified;
+            }
+            set {
+                this.vREDNOSTFieldSpecified = value;
+            }
+        }
+        
+        public int ST_KREDITOV {
+            get {
+                return this.sT_KREDITOVField;
+            }
+            set {
+                this.sT_KREDITOVField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ST_KREDITOVSpecified {
+            get {
+                return this.sT_KREDITOVFieldSpecified;
+            }
+            set {
+                this.sT_KREDITOVFieldSpecified = value;
+            }
+        }
+        
+        public int ST_ZETONOV {
+            get {
+                return this.sT_ZETONOVField;
+            }
+            set {
+                this.sT_ZETONOVField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ST_ZETONOVSpecified {
+            get {
+                return this.sT_ZETONOVFieldSpecified;
+            }
+            set {
+                this.sT_ZETONOVFieldSpecified = value;
+            }
+        }
+        
+        public int ST_BANKOVCEV {
+            get {
+                return this.sT_BANKOVCEVField;
+            }
+            set {
+                this.sT_BANKOVCEVField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ST_BANKOVCEVSpecified {
+            get {
+                return this.sT_BANKOVCEVFieldSpecified;
+            }
+            set {
+                this.sT_BANKOVCEVFieldSpecified = value;
+            }
+        }
+        
+        public string RBP_ID {
+            get {
+                return this.rBP_IDField;
+            }
+            set {
+                this.rBP_IDField = value;
+            }
+        }
+        
+        public long KARTICA_STEVILKA {
+            get {
+                return this.kARTICA_STEVILKAField;
+            }
+            set {
+                this.kARTICA_STEVILKAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KARTICA_STEVILKASpecified {
+            get {
+                return this.kARTICA_STEVILKAFieldSpecified;
+            }
+            set {
+                this.kARTICA_STEVILKAFieldSpecified = value;
+            }
+        }
+        
+        public string PROG_ID {
+            get {
+                return this.pROG_IDField;
+            }
+            set {
+                this.pROG_IDField = value;
+            }
+        }
+        
+        public string SKLAD {
+            get {
+                return this.sKLADField;
+            }
+            set {
+                this.sKLADField = value;
+            }
+        }
+        
+        public int NIVO {
+            get {
+                return this.nIVOField;
+            }
+            set {
+                this.nIVOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NIVOSpecified {
+            get {
+                return this.nIVOFieldSpecified;
+            }
+            set {
+                this.nIVOFieldSpecified = value;
+            }
+        }
+        
+        public string LISTIC_ID {
+            get {
+                return this.lISTIC_IDField;
+            }
+            set {
+                this.lISTIC_IDField = value;
+            }
+        }
+        
+        public short VRSTA_LISTICA {
+            get {
+                return this.vRSTA_LISTICAField;
+            }
+            set {
+                this.vRSTA_LISTICAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VRSTA_LISTICASpecified {
+            get {
+                return this.vRSTA_LISTICAFieldSpecified;
+            }
+            set {
+                this.vRSTA_LISTICAFieldSpecified = value;
+            }
+        }
+        
+        public long ZAPST_LISTICA_IA {
+            get {
+                return this.zAPST_LISTICA_IAField;
+            }
+            set {
+                this.zAPST_LISTICA_IAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ZAPST_LISTICA_IASpecified {
+            get {
+                return this.zAPST_LISTICA_IAFieldSpecified;
+            }
+            set {
+                this.zAPST_LISTICA_IAFieldSpecified = value;
+            }
+        }
+        
+        public string UPORABNIK_ID {
+            get {
+                return this.uPORABNIK_IDField;
+            }
+            set {
+                this.uPORABNIK_IDField = value;
+            }
+        }
+        
+        public string GENERATOR_ID {
+            get {
+                return this.gENERATOR_IDField;
+            }
+            set {
+                this.gENERATOR_IDField = value;
+            }
+        }
+        
+        public long ELEMENT_ZAPST {
+            get {
+                return this.eLEMENT_ZAPSTField;
+            }
+            set {
+                this.eLEMENT_ZAPSTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ELEMENT_ZAPSTSpecified {
+            get {
+                return this.eLEMENT_ZAPSTFieldSpecified;
+            }
+            set {
+                this.eLEMENT_ZAPSTFieldSpecified = value;
+            }
+        }
+        
+        public int IZID {
+            get {
+                return this.iZIDField;
+            }
+            set {
+                this.iZIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IZIDSpecified {
+            get {
+                return this.iZIDFieldSpecified;
+            }
+            set {
+                this.iZIDFieldSpecified = value;
+            }
+        }
+        
+        public string POSEBNA_IGRA_TURNIR {
+            get {
+                return this.pOSEBNA_IGRA_TURNIRField;
+            }
+            set {
+                this.pOSEBNA_IGRA_TURNIRField = value;
+            }
+        }
+        
+        public string VSTOPNA_TOCKA {
+            get {
+                return this.vSTOPNA_TOCKAField;
+            }
+            set {
+                this.vSTOPNA_TOCKAField = value;
+            }
+        }
+        
+        public string NAPAKA {
+            get {
+                return this.nAPAKAField;
+            }
+            set {
+                this.nAPAKAField = value;
+            }
+        }
+        
+        public string OPIS {
+            get {
+                return this.oPISField;
+            }
+            set {
+                this.oPISField = value;
+            }
+        }
+        
+        public string OPIS_PELSALIA {
+            get {
+                return this.oPIS_PELSALIAField;
+            }
+            set {
+                this.oPIS_PELSALIAField = value;
+            }
+        }
+        
+        public string KOMENTAR {
+            get {
+                return this.kOMENTARField;
+            }
+            set {
+                this.kOMENTARField = value;
+            }
+        }
+        
+        public decimal STARA_VREDNOST {
+            get {
+                return this.sTARA_VREDNOSTField;
+            }
+            set {
+                this.sTARA_VREDNOSTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool STARA_VREDNOSTSpecified {
+            get {
+                return this.sTARA_VREDNOSTFieldSpecified;
+            }
+            set {
+                this.sTARA_VREDNOSTFieldSpecified = value;
+            }
+        }
+        
+        public long STARA_ZAPST {
+            get {
+                return this.sTARA_ZAPSTField;
+            }
+            set {
+                this.sTARA_ZAPSTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool STARA_ZAPSTSpecified {
+            get {
+                return this.sTARA_ZAPSTFieldSpecified;
+            }
+            set {
+                this.sTARA_ZAPSTFieldSpecified = value;
+            }
+        }
+        
+        public short POPRAVEK {
+            get {
+                return this.pOPRAVEKField;
+            }
+            set {
+                this.pOPRAVEKField = value;
+            }
+        }
+        
+        public short VRSTA_IN {
+            get {
+                return this.vRSTA_INField;
+            }
+            set {
+                this.vRSTA_INField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://taldetec.durs.si/xsd/pelsalia/pelsalia6_ko_dnevniki_sl")]
+    public partial class DnevnikiPelsaliaStevecPreskok_Type {
+        
+        private long zAPSTField;
+        
+        private System.DateTime dATUMField;
+        
+        private System.DateTime oBRDANField;
+        
+        private string iN_IDField;
+        
+        private long sTARA_ZAPSTField;
+        
+        private bool sTARA_ZAPSTFieldSpecified;
+        
+        private string sTEVEC_NO_IDField;
+        
+        private string sTEVEC_IDField;
+        
+        private decimal vREDNOST_STARAField;
+        
+        private decimal vREDNOST_NOVAField;
+        
+        private short vELJAVNOField;
+        
+        private string uPORABNIK_IDField;
+        
+        private System.DateTime dATUM_STORNOField;
+        
+        private bool dATUM_STORNOFieldSpecified;
+        
+        private decimal dENOMINACIJAField;
+        
+        private bool dENOMINACIJAFieldSpecified;
+        
+        public long ZAPST {
+            get {
+                return this.zAPSTField;
+            }
+            set {
+                this.zAPSTField = value;
+            }
+        }
+        
+        public System.DateTime DATUM {
+            get {
+                return this.dATUMField;
+            }
+            set {
+                this.dATUMField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime OBRDAN {
+            get {
+                return this.oBRDANField;
+            }
+            set {
+                this.oBRDANField = value;
+            }
+        }
+        
+        public string IN_ID {
+            get {
+                return this.iN_IDField;
+            }
+            set {
+                this.iN_IDField = value;
+            }
+        }
+        
+        public long STARA_ZAPST {
+            get {
+                return this.sTARA_ZAPSTField;
+            }
+            set {
+                this.sTARA_ZAPSTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool STARA_ZAPSTSpecified {
+            get {
+                return this.sTARA_ZAPSTFieldSpecified;
+            }
+            set {
+                this.sTARA_ZAPSTFieldSpecified = value;
+            }
+        }
+        
+        public string STEVEC_NO_ID {
+            get {
+                return this.sTEVEC_NO_IDField;
+            }
+            set {
+                this.sTEVEC_NO_IDField = value;
+            }
+        }
+        
+        public string STEVEC_ID {
+            get {
+                return this.sTEVEC_IDField;
+            }
+            set {
+                this.sTEVEC_IDField = value;
+            }
+        }
+        
+        public decimal VREDNOST_STARA {
+            get {
+                return this.vREDNOST_STARAField;
+            }
+            set {
+                this.vREDNOST_STARAField = value;
+            }
+        }
+        
+        public decimal VREDNOST_NOVA {
+            get {
+                return this.vREDNOST_NOVAField;
+            }
+            set {
+                this.vREDNOST_NOVAField = value;
+            }
+        }
+        
+        public short VELJAVNO {
+            get {
+                return this.vELJAVNOField;
+            }
+            set {
+                this.vELJAVNOField = value;
+            }
+        }
+        
+        public string UPORABNIK_ID {
+            get {
+                return this.uPORABNIK_IDField;
+            }
+            set {
+                this.uPORABNIK_IDField = value;
+            }
+        }
+        
+        public System.DateTime DATUM_STORNO {
+            get {
+                return this.dATUM_STORNOField;
+            }
+            set {
+                this.dATUM_STORNOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DATUM_STORNOSpecified {
+            get {
+                return this.dATUM_STORNOFieldSpecified;
+            }
+            set {
+                this.dATUM_STORNOFieldSpecified = value;
+            }
+        }
+        
+        public decimal DENOMINACIJA {
+            get {
+                return this.dENOMINACIJAField;
+            }
+            set {
+                this.dENOMINACIJAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DENOMINACIJASpecified {
+            get {
+                return this.dENOMINACIJAFieldSpecified;
+            }
+            set {
+                this.dENOMINACIJAFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://taldetec.durs.si/xsd/pelsalia/pelsalia6_ko_dnevniki_sl")]
+    public partial class DnevnikiPelsaliaStevecDogodek_Type {
+        
+        private long zAPSTField;
+        
+        private System.DateTime dATUMField;
+        
+        private System.DateTime oBRDANField;
+        
+        private string iN_IDField;
+        
+        private long dOGODEK_ZAPSTField;
+        
+        private string sTEVEC_NO_IDField;
+        
+        private string sTEVEC_IDField;
+        
+        private decimal vREDNOSTField;
+        
+        private decimal dENOMINACIJAField;
+        
+        public long ZAPST {
+            get {
+                return this.zAPSTField;
+            }
+            set {
+                this.zAPSTField = value;
+            }
+        }
+        
+        public System.DateTime DATUM {
+            get {
+                return this.dATUMField;
+            }
+            set {
+                this.dATUMField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime OBRDAN {
+            get {
+                return this.oBRDANField;
+            }
+            set {
+                this.oBRDANField = value;
+            }
+        }
+        
+        public string IN_ID {
+            get {
+                return this.iN_IDField;
+            }
+            set {
+                this.iN_IDField = value;
+            }
+        }
+        
+        public long DOGODEK_ZAPST {
+            get {
+                return this.dOGODEK_ZAPSTField;
+            }
+            set {
+                this.dOGODEK_ZAPSTField = value;
+            }
+        }
+        
+        public string STEVEC_NO_ID {
+            get {
+                return this.sTEVEC_NO_IDField;
+            }
+            set {
+                this.sTEVEC_NO_IDField = value;
+            }
+        }
+        
+        public string STEVEC_ID {
+            get {
+                return this.sTEVEC_IDField;
+            }
+            set {
+                this.sTEVEC_IDField = value;
+            }
+        }
+        
+        public decimal VREDNOST {
+            get {
+                return this.vREDNOSTField;
+            }
+            set {
+                this.vREDNOSTField = value;
+            }
+        }
+        
+        public decimal DENOMINACIJA {
+            get {
+                return this.dENOMINACIJAField;
+            }
+            set {
+                this.dENOMINACIJAField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://taldetec.durs.si/xsd/pelsalia/pelsalia6_ko_dnevniki_sl")]
+    public partial class DnevnikiPelsaliaMessage_Type {
+        
+        private DnevnikiPelsaliaStevecUrni_Type[] sTEVEC_URNIField;
+        
+        private DnevnikiPelsaliaStevecDogodek_Type[] sTEVEC_DOGODEKField;
+        
+        private DnevnikiPelsaliaStevecPreskok_Type[] sTEVEC_PRESKOKField;
+        
+        private DnevnikiPelsaliaDogodekPromet_Type[] dOGODEK_PROMETField;
+        
+        private DnevnikiPelsaliaBlagajnaPromet_Type[] bLAGAJNA_PROMETField;
+        
+        private DnevnikiPelsaliaListic_Type[] lISTICField;
+        
+        private DnevnikiPelsaliaProgresivaStanje_Type[] pROGRESIVA_STANJEField;
+        
+        private DnevnikiPelsaliaProgresivaVplacilo_Type[] pROGRESIVA_VPLACILOField;
+        
+        private DnevnikiPelsaliaIzid_Type[] iZIDField;
+        
+        private DnevnikiPelsaliaStavaDobitek_Type[] sTAVA_DOBITEKField;
+        
+        private DnevnikiPelsaliaRbp_Type[] rBPField;
+        
+        private DnevnikiPelsaliaIgralneKartice_Type[] iGRALNE_KARTICEField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("STEVEC_URNI")]
+        public DnevnikiPelsaliaStevecUrni_Type[] STEVEC_URNI {
+            get {
+                return this.sTEVEC_URNIField;
+            }
+            set {
+                this.sTEVEC_URNIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("STEVEC_DOGODEK")]
+        public DnevnikiPelsaliaStevecDogodek_Type[] STEVEC_DOGODEK {
+            get {
+                return this.sTEVEC_DOGODEKField;
+            }
+            set {
+                this.sTEVEC_DOGODEKField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("STEVEC_PRESKOK")]
+        public DnevnikiPelsaliaStevecPreskok_Type[] STEVEC_PRESKOK {
+            get {
+                return this.sTEVEC_PRESKOKField;
+            }
+            set {
+                this.sTEVEC_PRESKOKField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("DOGODEK_PROMET")]
+        public DnevnikiPelsaliaDogodekPromet_Type[] DOGODEK_PROMET {
+            get {
+                return this.dOGODEK_PROMETField;
+            }
+            set {
+                this.dOGODEK_PROMETField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("BLAGAJNA_PROMET")]
+        public DnevnikiPelsaliaBlagajnaPromet_Type[] BLAGAJNA_PROMET {
+            get {
+                return this.bLAGAJNA_PROMETField;
+            }
+            set {
+                this.bLAGAJNA_PROMETField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("LISTIC")]
+        public DnevnikiPelsaliaListic_Type[] LISTIC {
+            get {
+                return this.lISTICField;
+            }
+            set {
+                this.lISTICField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PROGRESIVA_STANJE")]
+        public DnevnikiPelsaliaProgresivaStanje_Type[] PROGRESIVA_STANJE {
+            get {
+                return this.pROGRESIVA_STANJEField;
+            }
+            set {
+                this.pROGRESIVA_STANJEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PROGRESIVA_VPLACILO")]
+        public DnevnikiPelsaliaProgresivaVplacilo_Type[] PROGRESIVA_VPLACILO {
+            get {
+                return this.pROGRESIVA_VPLACILOField;
+            }
+            set {
+                this.pROGRESIVA_VPLACILOField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("IZID")]
+        public DnevnikiPelsaliaIzid_Type[] IZID {
+            get {
+                return this.iZIDField;
+            }
+            set {
+                this.iZIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("STAVA_DOBITEK")]
+        public DnevnikiPelsaliaStavaDobitek_Type[] STAVA_DOBITEK {
+            get {
+                return this.sTAVA_DOBITEKField;
+            }
+            set {
+                this.sTAVA_DOBITEKField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("RBP")]
+        public DnevnikiPelsaliaRbp_Type[] RBP {
+            get {
+                return this.rBPField;
+            }
+            set {
+                this.rBPField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("IGRALNE_KARTICE")]
+        public DnevnikiPelsaliaIgralneKartice_Type[] IGRALNE_KARTICE {
+            get {
+                return this.iGRALNE_KARTICEField;
+            }
+            set {
+                this.iGRALNE_KARTICEField = value;
+            }
+        }
+    }
+}
