@@ -1,0 +1,16 @@
+namespace Pelsalia.Contracts.Xsd.V1_3;
+
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+[GeneratedCode("xsd", "4.8.3928.0")]
+[Serializable()]
+[XmlType(Namespace = "http://taldetec.durs.si/xsd/pelsalia/shema_pelsalia")]
+public enum ProgresivaTip_EnumType
+{
+    I,
+
+    K,
+
+    IK
+}

@@ -1,0 +1,8 @@
+namespace Pelsalia.Abstractions.Interfaces;
+
+/// <summary>
+/// Codebook of PodigraNo codes.
+/// </summary>
+public interface IPodigraNoValidationDataStore : IValidationDataStore
+{
+}
