@@ -14,3 +14,7 @@ public interface IPelsaliaXmlParser : IXmlParser
     /// </summary>
     GeneratedStatusMessage GenerateStatusMessage(string itemIdentifikator, string originalDocRefId, string prireditelj, string koncesija, List<NapakaModel> errors, string error);
 }
+
+public interface IPelsaliaXmlParser<T> : IPelsaliaXmlParser, IXmlParser<T> where T : PelsaliaSporociloBase
+{
+}

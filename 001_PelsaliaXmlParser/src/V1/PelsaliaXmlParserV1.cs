@@ -41,8 +41,8 @@ public class PelsaliaXmlParserV1 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPelsa
     }
 
     /// <summary>
-    /// Builds a status reply: N (rejected) when there are any errors or a parser error text, else
-    /// O. The passed errors list is changed when error is non-empty.
+    /// Builds a status reply: Zavrnjeno (rejected) when there are any errors or a parser error text, else
+    /// Sprejeto. The passed errors list is changed when error is non-empty.
     /// </summary>
     public GeneratedStatusMessage GenerateStatusMessage(
         string itemIdentifikator,
@@ -77,8 +77,8 @@ public class PelsaliaXmlParserV1 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPelsa
                         {
                             OriginalMessageRefID = originalMessageRefID,
                             Status = errors.Count > 0 || !string.IsNullOrEmpty(error)
-                                ? MsgStatus_EnumType.N
-                                : MsgStatus_EnumType.O,
+                                ? MsgStatus_EnumType.Zavrnjeno
+                                : MsgStatus_EnumType.Sprejeto,
                             Napaka = errors
                                 .Select(napakaModel => new MsgNapaka_Type
                                 {
@@ -89,7 +89,7 @@ public class PelsaliaXmlParserV1 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPelsa
                         }
                     }
                 },
-                Posiljatelj = CreatePosiljatelj(docRefId, prireditelj, koncesija, TipSporocila.StatusnoSporocilo)
+                Posiljatelj = CreatePosiljatelj(docRefId, prireditelj, koncesija, TipSporocila.Pelsalia3Statusno)
             }
         };
 
@@ -97,13 +97,13 @@ public class PelsaliaXmlParserV1 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPelsa
     }
 
     /// <summary>
-    /// Serializes, then parses the result again with compression on, so schema problems show up
-    /// before the text is returned. A message of another version's type fails the cast.
+    /// Serializes, then parses the result again with schema validation on; the parse result is not
+    /// checked, so only a parse that throws stops the text. A message of another version's type fails the cast.
     /// </summary>
     public string Generate(PelsaliaSporociloBase sporocilo)
     {
         var content = ParserInstallerExtensions.ObjectToXmlString((PELSALIA_Sporocilo)sporocilo)!;
-        Parse(content, compress: true);
+        Parse(content, true);
         return content;
     }
     

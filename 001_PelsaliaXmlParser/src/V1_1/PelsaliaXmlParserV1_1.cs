@@ -86,7 +86,7 @@ public class PelsaliaXmlParserV1_1 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
                         }
                     }
                 },
-                Posiljatelj = CreatePosiljatelj(docRefId, prireditelj, koncesija, TipSporocila.StatusnoSporocilo)
+                Posiljatelj = CreatePosiljatelj(docRefId, prireditelj, koncesija, TipSporocila.Pelsalia3Statusno)
             }
         };
 
@@ -94,13 +94,13 @@ public class PelsaliaXmlParserV1_1 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
     }
 
     /// <summary>
-    /// The serializer runs with the declared type PelsaliaSporociloBase, not the concrete 1.1 type; the
-    /// output is parsed again with compression on before it is returned.
+    /// Serializes as the concrete 1.1 type, so a message of another version fails the cast; the output
+    /// is parsed again with schema validation on (result not checked) before it is returned.
     /// </summary>
     public string Generate(PelsaliaSporociloBase sporocilo)
     {
-        var content = ParserInstallerExtensions.ObjectToXmlString(sporocilo)!;
-        Parse(content, compress: true);
+        var content = ParserInstallerExtensions.ObjectToXmlString((PELSALIA_Sporocilo)sporocilo)!;
+        Parse(content, true);
         return content;
     }
     

@@ -86,7 +86,7 @@ public class PelsaliaXmlParserV1_2 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
                         }
                     }
                 },
-                Posiljatelj = CreatePosiljatelj(docRefId, prireditelj, koncesija, TipSporocila.StatusnoSporocilo)
+                Posiljatelj = CreatePosiljatelj(docRefId, prireditelj, koncesija, TipSporocila.Pelsalia3Statusno)
             }
         };
 
@@ -94,13 +94,13 @@ public class PelsaliaXmlParserV1_2 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
     }
 
     /// <summary>
-    /// Round-trips the output through Parse with compression on to validate it. A non-1.2 object
-    /// throws on the cast.
+    /// Round-trips the output through Parse with schema validation on; the parse result is not checked.
+    /// A non-1.2 object throws on the cast.
     /// </summary>
     public string Generate(PelsaliaSporociloBase sporocilo)
     {
         var content = ParserInstallerExtensions.ObjectToXmlString((PELSALIA_Sporocilo)sporocilo)!;
-        Parse(content, compress: true);
+        Parse(content, true);
         return content;
     }
     

@@ -86,7 +86,7 @@ public class PelsaliaXmlParserV1_3 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
                         }
                     }
                 },
-                Posiljatelj = CreatePosiljatelj(docRefId, prireditelj, koncesija, TipSporocila.StatusnoSporocilo)
+                Posiljatelj = CreatePosiljatelj(docRefId, prireditelj, koncesija, TipSporocila.Pelsalia3Statusno)
             }
         };
 
@@ -94,13 +94,13 @@ public class PelsaliaXmlParserV1_3 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
     }
 
     /// <summary>
-    /// Serializes, then validates the output by parsing it again with compression on. A message
-    /// that is not 1.3 fails the cast.
+    /// Serializes, then parses the output again with schema validation on (result not checked). A
+    /// message that is not 1.3 fails the cast.
     /// </summary>
     public string Generate(PelsaliaSporociloBase sporocilo)
     {
         var content = ParserInstallerExtensions.ObjectToXmlString((PELSALIA_Sporocilo)sporocilo)!;
-        Parse(content, compress: true);
+        Parse(content, true);
         return content;
     }
     
