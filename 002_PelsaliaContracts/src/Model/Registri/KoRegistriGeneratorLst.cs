@@ -1,0 +1,16 @@
+using Pelsalia.Contracts.Model.Interfaces;
+
+namespace Pelsalia.Contracts.Model.Registri;
+
+/// <summary>
+/// The assignment of a random generator to a device.
+/// </summary>
+public class KoRegistriGeneratorLst : ITipPelsaliaNo, IObrdan
+{
+    public string GeneratorId { get; set; } = string.Empty;
+    public string InId { get; set; } = string.Empty;
+    public int Stanje { get; set; }
+    public int VrstaIn { get; set; }
+    public DateTime Obrdan { get; set; }
+    public string TipPelsaliaNoId { get; set; } = string.Empty;
+}
