@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
@@ -158,7 +159,7 @@ public static class ValidationExtensions
 		return perioda == null || allowedPerioda.Contains(perioda.Value);
 	}
 
-	public static bool CheckIfDogodekNoIdOk(string dogodekNoId, HashSet<string> allowedDogodekNoId)
+	public static bool CheckIfDogodekNoIdOk(this string dogodekNoId, HashSet<string> allowedDogodekNoId)
 	{
 		return allowedDogodekNoId.Contains(dogodekNoId);
 	}
@@ -183,7 +184,7 @@ public static class ValidationExtensions
 		return val;
 	}
 
-	public static ValidationResultItem WithName(this ValidationResultItem val, string validatorName)
+	public static ValidationResultItem WithName(this ValidationResultItem val, [CallerMemberName] string validatorName = "")
 	{
 		val.Name = validatorName;
 		return val;

@@ -3,7 +3,6 @@ using Pelsalia.ValidationModule.Validators.Extensions;
 using Pelsalia.Contracts.Model.Registri;
 using Pelsalia.Contracts.Model;
 using Pelsalia.ValidationModule.Validators.Generic;
-using Pelsalia.ValidationModule.Validators.Sift;
 
 namespace Pelsalia.ValidationModule.Validators;
 

@@ -3,8 +3,6 @@ using Pelsalia.Abstractions.Interfaces;
 using Pelsalia.Contracts.Model.Dnevniki;
 using Pelsalia.Contracts.Model;
 using Pelsalia.ValidationModule.Validators.Extensions;
-using Pelsalia.ValidationModule.Validators.Generic;
-using Pelsalia.ValidationModule.Validators.Sift;
 
 namespace Pelsalia.ValidationModule.Validators;
 

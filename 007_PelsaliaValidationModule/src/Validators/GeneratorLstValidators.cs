@@ -1,7 +1,6 @@
 using Pelsalia.Abstractions.Enums;
 using Pelsalia.Contracts.Model;
 using Pelsalia.ValidationModule.Validators.Extensions;
-using Pelsalia.ValidationModule.Contracts;
 using Pelsalia.Contracts.Model.Registri;
 using Pelsalia.ValidationModule.Validators.Generic;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using Pelsalia.Abstractions.Enums;
 using Pelsalia.Contracts.Model;
 using Pelsalia.ValidationModule.Validators.Extensions;
-using Pelsalia.ValidationModule.Contracts;
 using Pelsalia.Contracts.Model.Registri;
 using Pelsalia.ValidationModule.Validators.Generic;
 using System.Collections.Generic;
@@ -29,7 +28,7 @@ namespace Pelsalia.ValidationModule.Validators
 
 		/// <summary>
 		/// Builds the generator rules and filters them by schema version; Stanje is listed last and
-		/// applies only from version 1.2.
+		/// applies only to version 1.2.
 		/// </summary>
 		public static List<System.Func<KoRegistriGenerator, ValidationContext, ValidationResultItem>> Init(string version)
 		{

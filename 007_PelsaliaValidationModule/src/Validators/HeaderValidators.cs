@@ -1,8 +1,6 @@
 using Pelsalia.Abstractions.Enums;
 using Pelsalia.Abstractions.Interfaces;
 using Pelsalia.ValidationModule.Validators.Extensions;
-using Pelsalia.ValidationModule.Contracts;
-using Pelsalia.ValidationModule.Requests;
 using System;
 using System.Collections.Generic;
 using Pelsalia.Contracts.Model;

@@ -201,7 +201,7 @@ namespace Pelsalia.ValidationModule.Validators
         };
         
         /// <summary>
-        /// Applies only from schema version 1.2, so older reports without VrstaIn are not flagged.
+        /// Applies only to schema version 1.2, so reports of other versions are not flagged.
         /// </summary>
         private static Func<KoRegistriIgraSsi, ValidationContext, ValidationResultItem?>
             IgraSsi20516VrstaInEmpty { get; } = [PelsaliaValidatorVersion("1.2")] (h, _) =>

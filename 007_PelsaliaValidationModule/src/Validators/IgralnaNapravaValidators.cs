@@ -421,7 +421,8 @@ public static class IgralnaNapravaValidators
         /// the requested schema version, so rules with a PelsaliaValidatorVersion tag may be dropped.
         /// </summary>
         public static List<Func<KoRegistriIgralnaNaprava, ValidationContext, ValidationResultItem?>> Init(string version) =>
-        [
+        new List<Func<KoRegistriIgralnaNaprava, ValidationContext, ValidationResultItem?>>
+        {
             IgralnaNaprava20001TipKoncesionarja,
             IgralnaNaprava20002InIdEmpty,
             IgralnaNaprava20003PozicijaEmpty,
@@ -458,5 +459,5 @@ public static class IgralnaNapravaValidators
             GenericValidators.ValidateObrdan<KoRegistriIgralnaNaprava>(ValidationErr.AplikacijskaNapraveIgralnihIger20031),
             GenericValidators.ValidateTipPelsaliaNoId<KoRegistriIgralnaNaprava>(ValidationErr.AplikacijskaNapraveIgralnihIger20032),
             IgralnaNaprava20033IgraNoIdEmpty
-        ].GetVersionedValidators(version);
+        }.GetVersionedValidators(version);
 }

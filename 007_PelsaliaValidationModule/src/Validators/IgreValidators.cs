@@ -15,7 +15,7 @@ namespace Pelsalia.ValidationModule.Validators
         /// </summary>
         private static readonly HashSet<int> _igra20105VrstaInAllowed = [ 1, 2, 3, 4, 5, 9 ];
         /// <summary>
-        /// Rules tagged with a later schema version are removed for older versions.
+        /// Rules tagged with a schema version run only for the versions their tags name.
         /// </summary>
         public static List<Func<Contracts.Model.Registri.KoRegistriIgra, ValidationContext, ValidationResultItem?>> Init(string version)
         {

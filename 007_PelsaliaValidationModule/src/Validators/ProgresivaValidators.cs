@@ -16,8 +16,8 @@ public static class ProgresivaValidators
 {
     private static readonly HashSet<ProgresivaVrsta> _allowedVrsta = new()
     {
-        ProgresivaVrsta.Dejanska,
-        ProgresivaVrsta.Teoreticna
+        ProgresivaVrsta.L,
+        ProgresivaVrsta.S
     };
     
     /// <summary>
@@ -26,9 +26,9 @@ public static class ProgresivaValidators
     /// </summary>
     private static readonly HashSet<ProgresivaTip?> _allowedTip = new()
     {
-        ProgresivaTip.Obliznja,
-        ProgresivaTip.Ostala,
-        ProgresivaTip.Mednarodna
+        ProgresivaTip.I,
+        ProgresivaTip.K,
+        ProgresivaTip.IK
     };
     
     /// <summary>

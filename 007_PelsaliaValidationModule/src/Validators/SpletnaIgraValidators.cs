@@ -88,8 +88,8 @@ public static class SpletnaIgraValidators
             SpletnaIgra40005TipPelsaliaNoIdEmpty,
         };
         // Validators not applicable to the given schema version are dropped;
-        // SpletnaIgra40005TipPelsaliaNoIdEmpty carries version 1.3, so it only runs from schema version
-        // 1.3 on.
+        // SpletnaIgra40005TipPelsaliaNoIdEmpty carries version 1.3, so it only runs for schema version
+        // 1.3.
         return validators.GetVersionedValidators(version);
     }
 }

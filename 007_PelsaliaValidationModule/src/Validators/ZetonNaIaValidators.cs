@@ -1,7 +1,6 @@
 using Pelsalia.Abstractions.Enums;
 using Pelsalia.Contracts.Model;
 using Pelsalia.Contracts.Model.Registri;
-using Pelsalia.Public.Helpers;
 using Pelsalia.ValidationModule.Validators.Extensions;
 
 namespace Pelsalia.ValidationModule.Validators

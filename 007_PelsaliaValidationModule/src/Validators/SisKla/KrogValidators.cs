@@ -1,7 +1,6 @@
 using Pelsalia.Abstractions.Enums;
 using Pelsalia.Contracts.Model;
 using Pelsalia.Contracts.Model.Dnevniki.Sis;
-using Pelsalia.Contracts.Model.ValidationResultExtensions;
 using Pelsalia.ValidationModule.Validators.Extensions;
 using System;
 using System.Collections.Generic;
