@@ -71,7 +71,7 @@ public static class ProgresivaNivoValidators
     private static Func<KoRegistriProgresivaNivo, ValidationContext, ValidationResultItem?>
         ProgresivaNivo20307VrstaInEmpty { get; } = [PelsaliaValidatorVersion("1.2")] (h, _) =>
         {
-            if (ValidationExtensions.CheckIfVrstaInOk(h.VrstaIn, _progresivaNivo20307VrstaInAllowed))
+            if (h.VrstaIn.CheckIfVrstaInOk(_progresivaNivo20307VrstaInAllowed))
                 return null;
             return new ValidationResultItem(ValidationErr.ProgresivaNivo20307VrstaInEmpty)
                 .ForValueText(nameof(h.VrstaIn), h.VrstaIn, nameof(h.ProgId), h.ProgId)

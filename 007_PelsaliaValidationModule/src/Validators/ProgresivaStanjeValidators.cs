@@ -82,7 +82,7 @@ public static class ProgresivaStanjeValidators
     private static Func<DnevnikiPelsaliaProgresivaStanje, ValidationContext, ValidationResultItem?>
         ProgresivaStanje21808VrstaInEmpty { get; } = [PelsaliaValidatorVersion("1.2")] (h, _) =>
         {
-            if (ValidationExtensions.CheckIfVrstaInOk(h.VrstaIn, _progresivaStanje21808VrstaInAllowed))
+            if (h.VrstaIn.CheckIfVrstaInOk(_progresivaStanje21808VrstaInAllowed))
                 return null;
             return new ValidationResultItem(ValidationErr.ProgresivaStanje21808VrstaInEmpty)
                 .ForValueText(nameof(h.VrstaIn), h.VrstaIn, nameof(h.Zapst), h.Zapst)

@@ -82,7 +82,7 @@ public static class StavaDobitekValidators
     private static Func<DnevnikiPelsaliaStavaDobitek, ValidationContext, ValidationResultItem?>
         StavaDobitek22108VrstaInEmpty { get; } = [PelsaliaValidatorVersion("1.2")] (h, _) =>
         {
-            if (ValidationExtensions.CheckIfVrstaInOk(h.VrstaIn, _stavaDobitek22108VrstaInAllowed))
+            if (h.VrstaIn.CheckIfVrstaInOk(_stavaDobitek22108VrstaInAllowed))
                 return null;
             return new ValidationResultItem(ValidationErr.StavaDobitek22108VrstaInEmpty)
                 .ForValueText(nameof(h.VrstaIn), h.VrstaIn, nameof(h.Zapst), h.Zapst)

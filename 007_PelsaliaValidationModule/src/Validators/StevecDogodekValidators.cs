@@ -104,7 +104,7 @@ public static class StevecDogodekValidators
     private static Func<DnevnikiPelsaliaStevecDogodek, ValidationContext, ValidationResultItem?>
         StevecDogodek21310VrstaInEmpty { get; } = [PelsaliaValidatorVersion("1.2")] (h, _) =>
         {
-            if (ValidationExtensions.CheckIfVrstaInOk(h.VrstaIn, _stevecDogodek21310VrstaInAllowed))
+            if (h.VrstaIn.CheckIfVrstaInOk(_stevecDogodek21310VrstaInAllowed))
                 return null;
             return new ValidationResultItem(ValidationErr.StevecDogodek21310VrstaInEmpty)
                 .ForValueText(nameof(h.VrstaIn), h.VrstaIn, nameof(h.Zapst), h.Zapst)

@@ -104,7 +104,7 @@ public static class StevecPreskokValidators
     private static Func<DnevnikiPelsaliaStevecPreskok, ValidationContext, ValidationResultItem?>
         StevecPreskok21410VrstaInEmpty { get; } = [PelsaliaValidatorVersion("1.2")] (h, _) =>
         {
-            if (ValidationExtensions.CheckIfVrstaInOk(h.VrstaIn, _stevecPreskok21410VrstaInAllowed))
+            if (h.VrstaIn.CheckIfVrstaInOk(_stevecPreskok21410VrstaInAllowed))
                 return null;
             return new ValidationResultItem(ValidationErr.StevecPreskok21410VrstaInEmpty)
                 .ForValueText(nameof(h.VrstaIn), h.VrstaIn, nameof(h.Zapst), h.Zapst)

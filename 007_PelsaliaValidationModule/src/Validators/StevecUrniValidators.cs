@@ -94,7 +94,7 @@ public static class StevecUrniValidators
     private static Func<DnevnikiPelsaliaStevecUrni, ValidationContext, ValidationResultItem?>
         StevecUrni21209VrstaInEmpty { get; } = [PelsaliaValidatorVersion("1.2")] (h, _) =>
         {
-            if (ValidationExtensions.CheckIfVrstaInOk(h.VrstaIn, _stevecUrni21209VrstaInAllowed))
+            if (h.VrstaIn.CheckIfVrstaInOk(_stevecUrni21209VrstaInAllowed))
                 return null;
             return new ValidationResultItem(ValidationErr.StevecUrni21209VrstaInEmpty)
                 .ForValueText(nameof(h.VrstaIn), h.VrstaIn, nameof(h.Zapst), h.Zapst)

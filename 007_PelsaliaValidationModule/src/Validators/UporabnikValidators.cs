@@ -71,7 +71,7 @@ public static class UporabnikValidators
     private static Func<KoRegistriUporabnik, ValidationContext, ValidationResultItem?>
         Uporabnik20907VrstaInEmpty { get; } = [PelsaliaValidatorVersion("1.2")] (h, _) =>
         {
-            if (ValidationExtensions.CheckIfVrstaInOk(h.VrstaIn, _uporabnik20907VrstaInAllowed))
+            if (h.VrstaIn.CheckIfVrstaInOk(_uporabnik20907VrstaInAllowed))
                 return null;
             return new ValidationResultItem(ValidationErr.Uporabnik20907VrstaInEmpty)
                 .ForValueText(nameof(h.VrstaIn), h.VrstaIn, nameof(h.UporabnikId), h.UporabnikId)
