@@ -15,8 +15,8 @@ namespace Pelsalia.ValidationModule
 	{
 		public async Task<string?> GetVrstaKoncesionarja(string? davcnaPrireditelja, string koncesija)
 		{
-			// Path is relative to the process working directory.
-			await using FileStream openStream = File.OpenRead("Data/Json/KoncesijaVrstaKoncesionarja.json");
+			// Path resolves under the application's base directory, where the build copies Data/Json.
+			await using FileStream openStream = File.OpenRead(Path.Combine(AppContext.BaseDirectory, "Data", "Json", "KoncesijaVrstaKoncesionarja.json"));
 			Dictionary<string, string>? data = await JsonSerializer.DeserializeAsync<Dictionary<string, string>>(openStream);
 			if (data == null) return null;
 

@@ -881,6 +881,9 @@ public abstract class PelsaliaXmlValidator : BaseValidator<PelsaliaSporocilo>, I
 
         foreach (var item in items)
         {
+            // The Krog and PrometDan rules key on the message's game and sub-game.
+            context.Igra = item.IgraNoId;
+            context.Podigra = item.PodigraNoId;
             res.AddRange(await ValidateKrog(context, item.Krog));
             res.AddRange(await ValidatePrometDan(context, item.PrometDan));
             res.AddRange(await ValidateSpletnaIgra(context, item.SpletnaIgra));
