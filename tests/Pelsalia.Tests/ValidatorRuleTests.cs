@@ -101,6 +101,8 @@ public class ValidatorRuleTests
         { Pos(m => m.BlagajnaPromet = [new()]), [BlagajnaPromet21602ZapstEmpty, BlagajnaPromet21604ObrdanEmpty] },
         { Pos(m => m.IgralnaNapravaIgra = [new()]), [AplikacijskaNapraveIgralnihIger20002, AplikacijskaNapraveIgralnihIger20031] },
         { new() { PorociloSisKla = [new() { SpletnaIgra = [new() { Status = 3 }] }] }, [CAS_ZAKLJUCNI_NULL_OR_EMPTY] },
+        { new() { PorociloSisKla = [new() { IgraNoId = "Petica", Krog = [new()] }] }, [KrogStEmpty, DatumZacEmpty] },
+        { new() { PorociloSisKla = [new() { IgraNoId = "Loto", PodigraNoId = "Lotko", PrometDan = [new() { VrstaPodatkaNoId = "a" }] }] }, [SisKla_30101] },
     };
 
     [Theory, MemberData(nameof(Journals))]
