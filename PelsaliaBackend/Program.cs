@@ -78,12 +78,14 @@ public static class Program
         PelsaliaSporocilo? model = null;
         try
         {
-            var parsed = provider.GetRequiredService<IXmlParserFactory>().Parse(xml);
+            var factory = provider.GetRequiredService<IXmlParserFactory>();
+            var parsed = factory.Parse(xml);
             errors.AddRange(parsed.ValidationErrors.Select(e => new NapakaModel { Koda = ValidationErr.ParserError, Opis = e.Message }));
             if (parsed.DeserializedData is PelsaliaSporociloBase sporocilo)
             {
                 model = provider.GetRequiredService<IContractMapper>().Map(sporocilo);
-                parser = provider.GetServices<IXmlParser>().OfType<IPelsaliaXmlParser>().First(p => p.SchemaVersion == model.SchemaVersion);
+                // The factory's own lookup: the parser of the version, else the default one.
+                parser = (IPelsaliaXmlParser)factory.GetParser(xml, model.SchemaVersion);
                 var result = await provider.GetRequiredService<IPelsaliaValidationManager>().Validate(identifikator, model);
                 errors.AddRange(ToNapake(result));
             }
