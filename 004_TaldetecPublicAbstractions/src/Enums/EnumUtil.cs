@@ -88,9 +88,12 @@ namespace Taldetec.Public.Abstractions.Enums
         public static string ToDisplayString(TEnum @enum)
         {
             string displayStr;
-            if (DisplayStrings.TryGetValue(@enum, out displayStr))
+            lock (_lockObj)
             {
-                return displayStr;
+                if (DisplayStrings.TryGetValue(@enum, out displayStr))
+                {
+                    return displayStr;
+                }
             }
 
             string enumName = @enum.ToString();
@@ -115,8 +118,8 @@ namespace Taldetec.Public.Abstractions.Enums
                 displayStr = descrAttribute?.Description ?? enumName;
             }
 
-            // The lock covers only the write; two threads computing the same value store the same
-            // string.
+            // The lookup and the write each take the lock; two threads computing the same value
+            // store the same string.
             lock (_lockObj)
             {
                 DisplayStrings[@enum] = displayStr;
@@ -127,9 +130,13 @@ namespace Taldetec.Public.Abstractions.Enums
 
         public static string ToValueString(TEnum @enum)
         {
-            if (ValueStrings.TryGetValue(@enum, out string? valueStr))
+            string? valueStr;
+            lock (_lockObj)
             {
-                return valueStr;
+                if (ValueStrings.TryGetValue(@enum, out valueStr))
+                {
+                    return valueStr;
+                }
             }
 
             // Without the attribute, the member name is used. An undefined value gives its numeric
