@@ -253,7 +253,10 @@ namespace Taldetec.Public.Xml
                 // The handler is attached only when validating; without it, schema errors would
                 // throw instead of being collected.
                 if (_settings != null && _settings.ValidationType != ValidationType.None)
+                {
+                    _settings.ValidationEventHandler -= ValidationEventHandler;
                     _settings.ValidationEventHandler += ValidationEventHandler;
+                }
 
                 using (XmlReader reader = readerCreate(_settings))
                 {
