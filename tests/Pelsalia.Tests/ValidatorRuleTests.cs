@@ -17,14 +17,16 @@ namespace Pelsalia.Tests;
 
 /// <summary>
 /// Rule lists run as a versioned validator runs them: a message with a valid header (koncesija I1 is
-/// type B1) and one record per family; records leave codebook fields empty, so no store is asked.
+/// type B1) and one record per family; records leave codebook fields empty, save the event codes
+/// that the DogodekNo codebook answers.
 /// </summary>
 public class ValidatorRuleTests
 {
     private static async Task<List<ValidationResultItem>> Run(string version, PelsaliaBody body, string tipSporocila = "PELSALIA4")
     {
         var provider = new ServiceCollection()
-            .AddSingleton<IPodigraNoValidationDataStore, PodigraNoValidationDataStore>().BuildServiceProvider();
+            .AddSingleton<IPodigraNoValidationDataStore, PodigraNoValidationDataStore>()
+            .AddSingleton<IDogodekNoValidationDataStore, DogodekNoValidationDataStore>().BuildServiceProvider();
         var store = new DummyTipKoncesionarjaDataStore();
         PelsaliaXmlValidator validator = version switch
         {
@@ -107,6 +109,14 @@ public class ValidatorRuleTests
 
     [Theory, MemberData(nameof(Journals))]
     public Task JournalRecordWithEmptyFields_ReportsItsFamilyCodes(PelsaliaBody body, ValidationErr[] expected) => AssertReports(body, expected);
+
+    [Fact]
+    public async Task RedeemableCodeWithoutValue_IsReportedInOneThree()
+    {
+        var errors = await Run("1.3", Dne(m => m.DogodekPromet = [new() { DogodekNoId = "1012" }]));
+
+        Assert.Contains(DogodekPromet21531VrednostUnovcljivEmpty, errors.Select(e => e.Code));
+    }
 
     [Fact]
     public async Task EmptyTipSporocila_ReportsHeaderRule()

@@ -628,13 +628,14 @@ namespace Pelsalia.ValidationModule.Validators
         ;
 
         /// <summary>
-        /// Tagged for 1.2 only. With exact version tagging, a 1.3 record would skip this rule, and
-        /// 21508's second list is not active there either.
+        /// Tagged for 1.2 and 1.3. With exact version tagging, each version must be listed, since
+        /// 21508's second list is not active in either.
         /// </summary>
         private static Func<DnevnikiPelsaliaDogodekPromet, ValidationContext, ValidationResultItem?> DogodekPromet21531VrednostUnovcljivEmpty
         {
             get;
         } = [PelsaliaValidatorVersion("1.2")]
+        [PelsaliaValidatorVersion("1.3")]
         (DnevnikiPelsaliaDogodekPromet h, ValidationContext c) =>
         {
             // Redeemable value for codes 1012, 1014, 5003 and 5005. Zero counts as present.
@@ -654,6 +655,7 @@ namespace Pelsalia.ValidationModule.Validators
         {
             get;
         } = [PelsaliaValidatorVersion("1.2")]
+        [PelsaliaValidatorVersion("1.3")]
         (DnevnikiPelsaliaDogodekPromet h, ValidationContext c) =>
         {
             if (!_dogodekPromet21532DogodekNoIdAllowed.Contains(h.DogodekNoId) || h.VrednostPromoNeunovcljiv.HasValue)
