@@ -119,6 +119,17 @@ public class ValidatorRuleTests
     }
 
     [Fact]
+    public async Task Devices_KnownGameIdPasses_PointOfSaleRowsGetTypeOnePresenceAndOnlyTheirVersionsRules()
+    {
+        var register = await Run("1.3", Reg(m => m.IgralnaNaprava = [new() { VrstaIn = 5, IgraId = "G1" }]));
+        var pointOfSale = (await Run("1.2", Pos(m => m.IgralnaNapravaIgra = [new() { VrstaIn = 1 }]))).Select(e => e.Code).ToList();
+
+        Assert.DoesNotContain(AplikacijskaNapraveIgralnihIger20033, register.Select(e => e.Code));
+        Assert.Contains(AplikacijskaNapraveIgralnihIger20014, pointOfSale);
+        Assert.DoesNotContain(AplikacijskaNapraveIgralnihIger20011, pointOfSale);
+    }
+
+    [Fact]
     public async Task EmptyTipSporocila_ReportsHeaderRule()
     {
         Assert.Contains(Global15001TipSporocilaWrong, (await Run("1.2", new(), tipSporocila: "")).Select(e => e.Code));

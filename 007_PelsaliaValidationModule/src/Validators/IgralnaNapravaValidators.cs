@@ -363,12 +363,12 @@ public static class IgralnaNapravaValidators
 
         /// <summary>
         /// Tagged with version 1.3. It applies only to type 5 and passes IgraId to the podigra
-        /// store lookup. It emits its own item when that lookup returns null, and it reports
+        /// store lookup. It emits its own item when that lookup reports a failure, and it reports
         /// VrstaIn rather than IgraId.
         /// </summary>
         private static Func<IIgralnaNapravaModel, ValidationContext, ValidationResultItem?> IgralnaNaprava20033IgraNoIdEmpty { get; } = [PelsaliaValidatorVersion("1.3")] (data, context) =>
         data.VrstaIn == 5
-        && context.ValidateSifrant<IPodigraNoValidationDataStore>(data.IgraId, ValidationErr.AplikacijskaNapraveIgralnihIger20033) is null
+        && context.ValidateSifrant<IPodigraNoValidationDataStore>(data.IgraId, ValidationErr.AplikacijskaNapraveIgralnihIger20033) is not null
             ? new ValidationResultItem(ValidationErr.AplikacijskaNapraveIgralnihIger20033)
                 .ForValueText(nameof(data.VrstaIn), data.VrstaIn, nameof(data.InId), data.InId)
                 .WithName(nameof(IgralnaNaprava20033IgraNoIdEmpty))
@@ -376,11 +376,12 @@ public static class IgralnaNapravaValidators
 
         /// <summary>
         /// Builds a new list on each call, so callers may change it freely. Point-of-sale records
-        /// don't get the Pozicija and Tokenizacija rules. The list is returned as built, without a
-        /// GetVersionedValidators step.
+        /// don't get the Pozicija and Tokenizacija rules. The list is filtered by the requested
+        /// schema version through GetVersionedValidators.
         /// </summary>
         public static List<Func<SisPosIgralnaNapravaIgra, ValidationContext, ValidationResultItem?>> InitSisPos(string version) =>
-        [
+        new List<Func<SisPosIgralnaNapravaIgra, ValidationContext, ValidationResultItem?>>
+        {
             IgralnaNaprava20001TipKoncesionarja,
             IgralnaNaprava20002InIdEmpty,
             IgralnaNaprava20004DenominacijaEmpty,
@@ -394,6 +395,7 @@ public static class IgralnaNapravaValidators
             IgralnaNaprava20012ProizvajalecNoIdEmpty,
             IgralnaNaprava20012ProizvajalecNoIdValid,
             IgralnaNaprava20013IgraIdEmpty,
+            IgralnaNaprava20014TipIaNoIdEmpty,
             IgralnaNaprava20014TipIaNoIdValid,
             IgralnaNaprava20015TipIaNoIdEmpty,
             IgralnaNaprava20016LetoProizvodnjeEmpty,
@@ -414,7 +416,7 @@ public static class IgralnaNapravaValidators
             GenericValidators.ValidateObrdan<SisPosIgralnaNapravaIgra>(ValidationErr.AplikacijskaNapraveIgralnihIger20031),
             GenericValidators.ValidateTipPelsaliaNoId<SisPosIgralnaNapravaIgra>(ValidationErr.AplikacijskaNapraveIgralnihIger20032),
             IgralnaNaprava20033IgraNoIdEmpty,
-        ];
+        }.GetVersionedValidators(version);
 
         /// <summary>
         /// Register entries get the full rule set, ordered by error code. The list is filtered by
