@@ -105,6 +105,7 @@ public class ValidatorRuleTests
         { new() { PorociloSisKla = [new() { SpletnaIgra = [new() { Status = 3 }] }] }, [CAS_ZAKLJUCNI_NULL_OR_EMPTY] },
         { new() { PorociloSisKla = [new() { IgraNoId = "Petica", Krog = [new()] }] }, [KrogStEmpty, DatumZacEmpty] },
         { new() { PorociloSisKla = [new() { IgraNoId = "Loto", PodigraNoId = "Lotko", PrometDan = [new() { VrstaPodatkaNoId = "a" }] }] }, [SisKla_30101] },
+        { new() { PorociloSisKla = [new() { IgraNoId = "Loto", PodigraNoId = "Loto", PrometDan = [new() { VrstaPodatkaNoId = "a" }] }] }, [SisKla_30113, SisKla_30114] },
     };
 
     [Theory, MemberData(nameof(Journals))]

@@ -398,7 +398,7 @@ public static class PrometDanValidators
             : new ValidationResultItem(ValidationErr.SisKla_30114,
                 message: $"Pri igri {c.Igra} in Vrednosti in vrsti podatkov {h.VrstaPodatkaNoId} mora biti polje DOBITEKPOS_VR izpolnjeno pri elementu PROMET_DAN"),
 
-        "Loto" when c.Podigra == "Lotko" && h.VrstaPodatkaNoId == "a" ||
+        "Loto" when c.Podigra == "Loto" && h.VrstaPodatkaNoId == "a" ||
         c.Igra == "Loto" && c.Podigra == "Lotko" && h.VrstaPodatkaNoId == "a" ||
         c.Igra == "Loto" && c.Podigra == "Loto plus" && h.VrstaPodatkaNoId == "a" ||
         c.Igra == "Loto" && c.Podigra == "Loto plus" && h.VrstaPodatkaNoId == "a" ||
