@@ -1,246 +1,279 @@
 using AutoMapper;
-using Pelsalia.Contracts.Enums;
-using Pelsalia.Contracts.Model.AdminEnovaj;
-using Pelsalia.Contracts.Model.Common;
+using Pelsalia.Contracts.Model;
+using Pelsalia.Contracts.Model.Dnevniki;
+using Pelsalia.Contracts.Model.Dnevniki.Sis;
+using Pelsalia.Contracts.Model.KoRegistri;
 using Pelsalia.Contracts.Model.Registri;
-using Pelsalia.Contracts.Model.Registri.Generator;
-using Pelsalia.Contracts.Model.Registri.Okolja.Progresiva.Delitev;
-using Pelsalia.Contracts.Model.Registri.Okolja.Progresiva.Nivo;
-using Pelsalia.Contracts.Model.Sis.Dnevniki;
-using Pelsalia.Contracts.Model.Sis.Dnevniki.Klas.Krog;
-using Pelsalia.Contracts.Model.Sis.Dnevniki.Klas.Posamezen;
-using Pelsalia.Contracts.Model.Sis.Dnevniki.Okolja.Igralna.Posamezen;
-using Pelsalia.Contracts.Model.Sis.Dnevniki.Okolja.Kratkoctni;
 using Pelsalia.Contracts.Model.SisPos;
-using Pelsalia.Contracts.Model.SisPos.SisPosBlagajnaPromet;
-using Pelsalia.Contracts.Model.SisPos.SisPosDogodekPromet;
-using Pelsalia.Contracts.Model.SisPos.SisPosIgra;
-using Pelsalia.Contracts.Model.SisPos.SisPosRbp;
-using Pelsalia.Contracts.Vmesnik.V2_0;
-using Pelsalia.Contracts.Xml.V1_2;
-using Pelsalia.Contracts.Xml.V1_2.AdminZeton;
-using Pelsalia.Contracts.Xml.V1_2.AdminZeton.vhod;
-using Pelsalia.Contracts.Xml.V1_2.Urejanje;
-using Pelsalia.Contracts.Xml.V1_2.Urejanje.vhod;
-using Pelsalia.Contracts.Xsd.V1_2;
-using static Pelsalia.Contracts.Model.Sis.Dnevniki.DnevnikiPelsaliaDogodekPromet;
-using static Pelsalia.Contracts.Model.Sis.Dnevniki.DnevnikiSisKlaDogodki;
-using static Pelsalia.Contracts.Model.Sis.Dnevniki.DnevnikiSisKlaSkladDobitek;
-using DnevnikiPelsaliaProgresivaStanje = Pelsalia.Contracts.Model.Sis.Dnevniki.DnevnikiPelsaliaProgresivaStanje;
-using DnevnikiPelsaliaStevecPreskok = Pelsalia.Contracts.Model.Sis.Dnevniki.DnevnikiPelsaliaStevecPreskok;
-using DnevnikiSisKlaProgresivaStanje = Pelsalia.Contracts.Model.Sis.Dnevniki.DnevnikiSisKlaProgresivaStanje;
-using DnevnikiSisKlaStevecPreskok = Pelsalia.Contracts.Model.Sis.Dnevniki.DnevnikiSisKlaStevecPreskok;
-using KoRegistriUporabnik = Pelsalia.Contracts.Model.Registri.KoRegistriUporabnik;
-using PelsaliaBrezgotovinskoPoslovanje = Pelsalia.Contracts.Model.Sis.Dnevniki.PelsaliaBrezgotovinskoPoslovanje;
-using PelsaliaRbp = Pelsalia.Contracts.Model.Sis.Dnevniki.PelsaliaRbp;
-using PorociloSisKlaMessage = Pelsalia.Contracts.Model.Sis.Dnevniki.PorociloSisKlaMessage;
-using SisKlaKrog = Pelsalia.Contracts.Model.Sis.Dnevniki.DnevnikiSisKlaKrog;
-using SisKlaPrometDan = Pelsalia.Contracts.Model.Sis.Dnevniki.SisKlaPrometDan;
+using Registri = Pelsalia.Contracts.Model.Registri;
 
-namespace Pelsalia.Contracts.Infrastructure.V12
+namespace Pelsalia.Contracts.Infrastructure.V12;
+
+public partial class PelsaliaContractProfileV1_2 : Profile
 {
     /// <summary>
-    /// Profil za mapiranje med contract modeli in XSD-V1_2.
+    /// Registers the XML-to-model maps for schema version 1.2. Each Condition is paired with the
+    /// matching ...Specified flag. The XML serializer raises that flag only when the optional
+    /// element was present in the message. Without the check, an absent element would be mapped as
+    /// its type's default (0, false or DateTime.MinValue), and that looks like a real reported
+    /// value.
     /// </summary>
-    public partial class PelsaliaContractProfileV1_2 : Profile
+    public PelsaliaContractProfileV1_2()
     {
-        /// <summary>
-        /// Profil <see cref="PelsaliaContractProfileV1_2"/>
-        /// </summary>
-        public PelsaliaContractProfileV1_2()
-        {
-            // In this profile each optional XML value carries a companion ...Specified flag. The
-            // serializer clears that flag when the element is missing and leaves the value at its
-            // type default. Every rule of the form "Specified ? value : null" turns that absence
-            // into null. Without it, a missing value would arrive as a real zero or minimum date,
-            // and the models could not tell it apart from a value that was actually sent. Here the
-            // (long?) cast gives the conditional a nullable type, so the null branch has something
-            // to match.
-            CreateMap<Zahteva_NO_Type, Zahteva_NO>()
-                .ForMember(dst => dst.Datum_Do, config => config.MapFrom(src => src.Datum_DoSpecified ? src.Datum_Do : null))
-                .ForMember(dst => dst.Znesek_Priigrani, config => config.MapFrom(src => src.Znesek_PriigraniSpecified ? (long?)src.Znesek_Priigrani : null))
-                .ForMember(dst => dst.VrstaIN, config => config.MapFrom(src => src.VRSTA_INSpecified ? src.VRSTA_IN : null));
+        // Round-level turnover. Fund, prize-count, prize-value and net/tax payout fields are
+        // optional in the message. When a flag is false, the destination member keeps the value it
+        // had before mapping.
+        CreateMap<Xsd.V1_2.DnevnikiSisKlaPrometKrog_Type, DnevnikiSisKlaPrometKrog>()
+            .ForMember(d => d.SkladDel, o => o.Condition(s => s.Sklad_DELSpecified))
+            .ForMember(d => d.SkladPrenos, o => o.Condition(s => s.Sklad_PrenosSpecified))
+            .ForMember(d => d.SkladPovVr, o => o.Condition(s => s.Sklad_POV_VRSpecified))
+            .ForMember(d => d.SkladPovVrSkupaj, o => o.Condition(s => s.Sklad_POV_VR_SkupajSpecified))
+            .ForMember(d => d.DobitekSt, o => o.Condition(s => s.Dobitek_STSpecified))
+            .ForMember(d => d.DobitekVr, o => o.Condition(s => s.Dobitek_VRSpecified))
+            .ForMember(d => d.DobitekNizSt, o => o.Condition(s => s.DobitekNIZ_STSpecified))
+            .ForMember(d => d.DobitekNizVr, o => o.Condition(s => s.DobitekNIZ_VRSpecified))
+            .ForMember(d => d.DobitekIzSt, o => o.Condition(s => s.DobitekIZ_STSpecified))
+            .ForMember(d => d.DobitekIzVr, o => o.Condition(s => s.DobitekIZ_VRSpecified))
+            .ForMember(d => d.IzplVrNeto, o => o.Condition(s => s.IZPL_VR_NetoSpecified))
+            .ForMember(d => d.IzplVrDavka, o => o.Condition(s => s.IZPL_VR_DavkaSpecified))
+            .ForMember(d => d.Datum, o => o.Condition(s => s.DatumSpecified))
+            .ForMember(d => d.DatumVnos, o => o.Condition(s => s.Datum_VNOSSpecified))
+            .ForMember(d => d.DatumSpr, o => o.Condition(s => s.Datum_SPRSpecified))
+            .ForMember(d => d.DatumRok, o => o.Condition(s => s.Datum_ROKSpecified))
+            .ForMember(d => d.DatumOd, o => o.Condition(s => s.Datum_ODSpecified))
+            .ForMember(d => d.DatumDo, o => o.Condition(s => s.Datum_DOSpecified))
+            .ForMember(d => d.ZrebanjeCas, o => o.Condition(s => s.Zrebanje_CASSpecified))
+            .ForMember(d => d.ZrebanjeSt, o => o.Condition(s => s.Zrebanje_STSpecified))
+            .ForMember(d => d.KrogLeto, o => o.Condition(s => s.Krog_LetoSpecified))
+            .ForMember(d => d.VplSt, o => o.Condition(s => s.VPL_STSpecified))
+            .ForMember(d => d.VplVr, o => o.Condition(s => s.VPL_VRSpecified))
+            .ForMember(d => d.VplVrNeto, o => o.Condition(s => s.VPL_VR_NETOSpecified))
+            .ForMember(d => d.SkladR1Vr, o => o.Condition(s => s.SkladR1_VRSpecified))
+            .ForMember(d => d.SkladR2Vr, o => o.Condition(s => s.SkladR2_VRSpecified))
+            .ForMember(d => d.SkladRVr, o => o.Condition(s => s.SkladR_VRSpecified))
+            .ForMember(d => d.SkladVr, o => o.Condition(s => s.Sklad_VRSpecified))
+            .ForMember(d => d.SkladPov, o => o.Condition(s => s.Sklad_POVSpecified))
+            .ForMember(d => d.SkladPovRez, o => o.Condition(s => s.Sklad_POV_REZSpecified))
+            .ForMember(d => d.SkladVrSkupaj, o => o.Condition(s => s.Sklad_VR_SkupajSpecified));
+        // Daily turnover. Dates, draw number, round year, payment, paid-out prize and net/tax
+        // payout fields are copied only when present.
+        CreateMap<Xsd.V1_2.DnevnikiSisKlaPrometDan_Type, DnevnikiSisKlaPrometDan>()
+            .ForMember(d => d.Datum, o => o.Condition(s => s.DatumSpecified))
+            .ForMember(d => d.DatumVnos, o => o.Condition(s => s.Datum_VnosSpecified))
+            .ForMember(d => d.DatumSpr, o => o.Condition(s => s.Datum_SPRSpecified))
+            .ForMember(d => d.ZrebanjeSt, o => o.Condition(s => s.Zrebanje_STSpecified))
+            .ForMember(d => d.KrogLeto, o => o.Condition(s => s.Krog_LetoSpecified))
+            .ForMember(d => d.VplSt, o => o.Condition(s => s.VPL_STSpecified))
+            .ForMember(d => d.VplVr, o => o.Condition(s => s.VPL_VRSpecified))
+            .ForMember(d => d.DobitekIzSt, o => o.Condition(s => s.DobitekIZ_STSpecified))
+            .ForMember(d => d.DobitekIzVr, o => o.Condition(s => s.DobitekIZ_VRSpecified))
+            .ForMember(d => d.IzplVrNeto, o => o.Condition(s => s.IZPL_VR_NETOSpecified))
+            .ForMember(d => d.IzplVrDavka, o => o.Condition(s => s.IZPL_VR_DAVKASpecified));
+        // Round header. Closing, liquidation and change dates, price, ticket counts and fund value
+        // are all optional.
+        CreateMap<Xsd.V1_2.DnevnikiSisKlaKrog_Type, DnevnikiSisKlaKrog>()
+            .ForMember(d => d.KrogLeto, o => o.Condition(s => s.Krog_LetoSpecified))
+            .ForMember(d => d.DatumZak, o => o.Condition(s => s.Datum_ZAKSpecified))
+            .ForMember(d => d.DatumLik, o => o.Condition(s => s.Datum_LIKSpecified))
+            .ForMember(d => d.Cena, o => o.Condition(s => s.CenaSpecified))
+            .ForMember(d => d.SreckaSt, o => o.Condition(s => s.Srecka_STSpecified))
+            .ForMember(d => d.SreckaVr, o => o.Condition(s => s.Srecka_VRSpecified))
+            .ForMember(d => d.SkladVr, o => o.Condition(s => s.Sklad_VRSpecified))
+            .ForMember(d => d.DatumSpr, o => o.Condition(s => s.Datum_SPRSpecified));
+        // Only the sales point is optional here. Every other member maps by name without a
+        // presence check.
+        CreateMap<Xsd.V1_2.PorociloSisKlaMessage_Type, PorociloSisKla>()
+            .ForMember(d => d.ProdMesto, o => o.Condition(s => s.Prod_MestoSpecified));
+        // An absent end date or card validity must not turn into DateTime.MinValue or code 0.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaIgralneKartice_Type, DnevnikiPelsaliaIgralneKartice>()
+            .ForMember(d => d.DatumDo, o => o.Condition(s => s.DATUM_DOSpecified))
+            .ForMember(d => d.VeljavnostKartice, o => o.Condition(s => s.VELJAVNOST_KARTICESpecified));
+        // Account balances by credit kind are optional. Absence must stay distinct from a zero
+        // balance.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaRbp_Type, DnevnikiPelsaliaRbp>()
+            .ForMember(d => d.DatumDo, o => o.Condition(s => s.DATUM_DOSpecified))
+            .ForMember(d => d.SaldoPromoNeunovcljiv, o => o.Condition(s => s.SALDO_PROMO_NEUNOVCLJIVSpecified))
+            .ForMember(d => d.SaldoPlacljivNeunovcljiv,
+                o => o.Condition(s => s.SALDO_PLACLJIV_NEUNOVCLJIVSpecified))
+            .ForMember(d => d.IgralecId, o => o.Ignore());
+        // Fields prefixed STAR/STARA hold prior values of a corrected record and appear only on
+        // corrections.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaIzid_Type, DnevnikiPelsaliaIzid>()
+            .ForMember(d => d.ElementZapst, o => o.Condition(s => s.ELEMENT_ZAPSTSpecified))
+            .ForMember(d => d.StarIzid, o => o.Condition(s => s.STAR_IZIDSpecified))
+            .ForMember(d => d.StaraZapst, o => o.Condition(s => s.STARA_ZAPSTSpecified));
+        // The old payment and old sequence number are present only when the record corrects an
+        // earlier one.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaProgresivaVplacilo_Type, DnevnikiPelsaliaProgresivaVplacilo>()
+            .ForMember(d => d.StaroVplacilo, o => o.Condition(s => s.STARO_VPLACILOSpecified))
+            .ForMember(d => d.StaraZapst, o => o.Condition(s => s.STARA_ZAPSTSpecified));
+        // The old value and old sequence number are present only on correction records.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaProgresivaStanje_Type, DnevnikiPelsaliaProgresivaStanje>()
+            .ForMember(d => d.StaraVrednost, o => o.Condition(s => s.STARA_VREDNOSTSpecified))
+            .ForMember(d => d.StaraZapst, o => o.Condition(s => s.STARA_ZAPSTSpecified))
+            .ForMember(d => d.Perioda, o => o.Condition(s => s.PERIODASpecified));
+        // Consumption, cancellation and expiry dates and the consumption business day are set only
+        // once the event has happened.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaListic_Type, DnevnikiPelsaliaListic>()
+            .ForMember(d => d.DatumPorabe, o => o.Condition(s => s.DATUM_PORABESpecified))
+            .ForMember(d => d.DatumStorno, o => o.Condition(s => s.DATUM_STORNOSpecified))
+            .ForMember(d => d.DatumVeljaDo, o => o.Condition(s => s.DATUM_VELJA_DOSpecified))
+            .ForMember(d => d.ObrdanPorabe, o => o.Condition(s => s.OBRDAN_PORABESpecified));
+        // Values are split by credit kind, each with an optional previous value for corrections.
+        // The source spells VREDNOST_PLACLJIV_NEUNOVCILJIV with an extra I, so that member is
+        // paired explicitly.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaBrezgotovinskoPoslovanje_Type, DnevnikiPelsaliaBrezgotovinskoPoslovanje>()
+            .ForMember(d => d.VrednostUnovcljiv, o => o.Condition(s => s.VREDNOST_UNOVCLJIVSpecified))
+            .ForMember(d => d.VrednostPromoNeunovcljiv, o => o.Condition(s => s.VREDNOST_PROMO_NEUNOVCLJIVSpecified))
+            .ForMember(d => d.VrednostPlacljivNeunovcljiv, o =>
+            {
+                o.MapFrom(s => s.VREDNOST_PLACLJIV_NEUNOVCILJIV);
+                o.Condition(s => s.VREDNOST_PLACLJIV_NEUNOVCILJIVSpecified);
+            })
+            .ForMember(d => d.StaraVrednostUnovcljiv, o => o.Condition(s => s.STARA_VREDNOST_UNOVCLJIVSpecified))
+            .ForMember(d => d.StaraVrednostNeunovcljiv, o => o.Condition(s => s.STARA_VREDNOST_NEUNOVCLJIVSpecified))
+            .ForMember(d => d.StaraVrednostPlacljivNeunovcljiv,
+                o => o.Condition(s => s.STARA_VREDNOST_PLACLJIV_NEUNOVCLJIVSpecified))
+            .ForMember(d => d.StaraZapst, o => o.Condition(s => s.STARA_ZAPSTSpecified));
+        // Ticket kind, card number and credit kind are optional. Previous value and sequence
+        // number appear only on corrections.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaBlagajnaPromet_Type, DnevnikiPelsaliaBlagajnaPromet>()
+            .ForMember(d => d.VrstaListica, o => o.Condition(s => s.VRSTA_LISTICASpecified))
+            .ForMember(d => d.KarticaStevilka, o => o.Condition(s => s.KARTICA_STEVILKASpecified))
+            .ForMember(d => d.StaraVrednost, o => o.Condition(s => s.STARA_VREDNOSTSpecified))
+            .ForMember(d => d.StaraZapst, o => o.Condition(s => s.STARA_ZAPSTSpecified))
+            .ForMember(d => d.VrstaKredita, o => o.Condition(s => s.VRSTA_KREDITASpecified));
+        // Event records carry many kind-specific optional fields. An event fills only the ones
+        // relevant to it, so every value-type field is guarded.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaDogodekPromet_Type, DnevnikiPelsaliaDogodekPromet>()
+            .ForMember(d => d.Vrednost, o => o.Condition(s => s.VREDNOSTSpecified))
+            .ForMember(d => d.StKreditov, o => o.Condition(s => s.ST_KREDITOVSpecified))
+            .ForMember(d => d.StZetonov, o => o.Condition(s => s.ST_ZETONOVSpecified))
+            .ForMember(d => d.StBankovcev, o => o.Condition(s => s.ST_BANKOVCEVSpecified))
+            .ForMember(d => d.KarticaStevilka, o => o.Condition(s => s.KARTICA_STEVILKASpecified))
+            .ForMember(d => d.Nivo, o => o.Condition(s => s.NIVOSpecified))
+            .ForMember(d => d.VrstaListica, o => o.Condition(s => s.VRSTA_LISTICASpecified))
+            .ForMember(d => d.ZapstListicaIa, o => o.Condition(s => s.ZAPST_LISTICA_IASpecified))
+            .ForMember(d => d.ElementZapst, o => o.Condition(s => s.ELEMENT_ZAPSTSpecified))
+            .ForMember(d => d.Izid, o => o.Condition(s => s.IZIDSpecified))
+            .ForMember(d => d.StaraVrednost, o => o.Condition(s => s.STARA_VREDNOSTSpecified))
+            .ForMember(d => d.StaraZapst, o => o.Condition(s => s.STARA_ZAPSTSpecified))
+            .ForMember(d => d.VrednostUnovcljiv, o => o.Condition(s => s.VREDNOST_UNOVCLJIVSpecified))
+            .ForMember(d => d.VrednostPromoNeunovcljiv, o => o.Condition(s => s.VREDNOST_PROMO_NEUNOVCLJIVSpecified))
+            .ForMember(d => d.StaraVrednostUnovcljiv, o => o.Condition(s => s.STARA_VREDNOST_UNOVCLJIVSpecified))
+            .ForMember(d => d.StaraVrednostNeunovcljiv, o => o.Condition(s => s.STARA_VREDNOST_NEUNOVCLJIVSpecified));
+        // The cancellation date, denomination and old sequence number are optional on
+        // counter-rollover records.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaStevecPreskok_Type, DnevnikiPelsaliaStevecPreskok>()
+            .ForMember(d => d.StaraZapst, o => o.Condition(s => s.STARA_ZAPSTSpecified))
+            .ForMember(d => d.DatumStorno, o => o.Condition(s => s.DATUM_STORNOSpecified))
+            .ForMember(d => d.Denominacija, o => o.Condition(s => s.DENOMINACIJASpecified));
 
-            // Both non-cashable balances are optional. They stay null when the message leaves them
-            // out, so a missing balance is not read as zero.
-            CreateMap<SisPosRbp_Type, SisPosRbp>()
-                .ForMember(dst => dst.DATUM_DO, config => config.MapFrom(src => src.DATUM_DOSpecified ? src.DATUM_DO : null))
-                .ForMember(dst => dst.SALDO_PROMO_NEUNOVCLJIV, config => config.MapFrom(src => src.SALDO_PROMO_NEUNOVCLJIVSpecified ? src.SALDO_PROMO_NEUNOVCLJIV : null))
-                .ForMember(dst => dst.SALDO_PLACLJIV_NEUNOVCLJIV, config => config.MapFrom(src => src.SALDO_PLACLJIV_NEUNOVCLJIVSpecified ? src.SALDO_PLACLJIV_NEUNOVCLJIV : null));
+        // Element count, outcome count, production year and end of validity are optional in the
+        // generator register.
+        CreateMap<Xsd.V1_2.KoRegistriGenerator_Type, KoRegistriGenerator>()
+            .ForMember(d => d.StElementov, o => o.Condition(s => s.ST_ELEMENTOVSpecified))
+            .ForMember(d => d.StMoznihIzidov, o => o.Condition(s => s.ST_MOZNIH_IZIDOVSpecified))
+            .ForMember(d => d.LetoProizvodnje, o => o.Condition(s => s.LETO_PROIZVODNJESpecified))
+            .ForMember(d => d.VeljaDo, o => o.Condition(s => s.VELJA_DOSpecified));
+        // Only the end of validity is optional. An open-ended game keeps it unset.
+        CreateMap<Xsd.V1_2.KoRegistriIgraSsi_Type, KoRegistriIgraSsi>()
+            .ForMember(d => d.VeljaDo, o => o.Condition(s => s.VELJA_DOSpecified));
+        // The limit value, second increment, hidden increment and end of validity are optional per
+        // level.
+        CreateMap<Xsd.V1_2.KoRegistriProgresivaNivo_Type, KoRegistriProgresivaNivo>()
+            .ForMember(d => d.MejnaVr, o => o.Condition(s => s.MEJNA_VRSpecified))
+            .ForMember(d => d.Prirastek2, o => o.Condition(s => s.PRIRASTEK2Specified))
+            .ForMember(d => d.PrirastekSkrit, o => o.Condition(s => s.PRIRASTEK_SKRITSpecified))
+            .ForMember(d => d.VeljaDo, o => o.Condition(s => s.VELJA_DOSpecified));
+        // Type, recording mode, payment, fund and level counts, and both validity dates are
+        // optional.
+        CreateMap<Xsd.V1_2.KoRegistriProgresiva_Type, KoRegistriProgresiva>()
+            .ForMember(d => d.Tip, o => o.Condition(s => s.TIPSpecified))
+            .ForMember(d => d.Belezenje, o => o.Condition(s => s.BELEZENJESpecified))
+            .ForMember(d => d.Vplacilo, o => o.Condition(s => s.VPLACILOSpecified))
+            .ForMember(d => d.StSkladov, o => o.Condition(s => s.ST_SKLADOVSpecified))
+            .ForMember(d => d.StNivojev, o => o.Condition(s => s.ST_NIVOJEVSpecified))
+            .ForMember(d => d.VeljaOd, o => o.Condition(s => s.VELJA_ODSpecified))
+            .ForMember(d => d.VeljaDo, o => o.Condition(s => s.VELJA_DOSpecified));
+        // Optional device values are copied only when present. EVD_ST was dropped after 1.0, so
+        // EvdSt stays unset.
+        CreateMap<Xsd.V1_2.KoRegistriIGRALNA_NAPRAVA_Type, Registri.KoRegistriIgralnaNaprava>()
+            .ForMember(d => d.Denominacija, o => o.Condition(s => s.DENOMINACIJASpecified))
+            .ForMember(d => d.Tokenizacija, o => o.Condition(s => s.TOKENIZACIJASpecified))
+            .ForMember(d => d.LetoProizvodnje, o => o.Condition(s => s.LETO_PROIZVODNJESpecified))
+            .ForMember(d => d.MinVlozek, o => o.Condition(s => s.MIN_VLOZEKSpecified))
+            .ForMember(d => d.MaxVlozek, o => o.Condition(s => s.MAX_VLOZEKSpecified))
+            .ForMember(d => d.OdstVrMin, o => o.Condition(s => s.ODST_VR_MINSpecified))
+            .ForMember(d => d.OdstVrMax, o => o.Condition(s => s.ODST_VR_MAXSpecified))
+            .ForMember(d => d.OdstProv, o => o.Condition(s => s.ODST_PROVSpecified))
+            .ForMember(d => d.VeljaDo, o => o.Condition(s => s.VELJA_DOSpecified))
+            .ForMember(d => d.DatumSpremembe, o => o.Condition(s => s.DATUM_SPREMEMBESpecified))
+            .ForMember(d => d.EvdSt, o => o.Ignore());
 
-            // STARA_VREDNOST and STARA_ZAPST are present only when a register entry replaces an
-            // earlier value. Otherwise they stay null.
-            CreateMap<SisPosBlagajnaPromet_Type, SisPosBlagajnaPromet>()
-                .ForMember(dst => dst.STARA_VREDNOST, config => config.MapFrom(src => src.STARA_VREDNOSTSpecified ? src.STARA_VREDNOST : null))
-                .ForMember(dst => dst.STARA_ZAPST, config => config.MapFrom(src => src.STARA_ZAPSTSpecified ? src.STARA_ZAPST : null))
-                .ForMember(dst => dst.VRSTA_KREDITA, config => config.MapFrom(src => src.VRSTA_KREDITASpecified ? src.VRSTA_KREDITA : null));
-
-            // The old and new values are gated separately. A change entry can therefore show that
-            // only one side was reported.
-            CreateMap<SisPosDogodekPromet_Type, SisPosDogodekPromet>()
-                .ForMember(dst => dst.VREDNOST, config => config.MapFrom(src => src.VREDNOSTSpecified ? src.VREDNOST : null))
-                .ForMember(dst => dst.STARA_VREDNOST, config => config.MapFrom(src => src.STARA_VREDNOSTSpecified ? src.STARA_VREDNOST : null))
-                .ForMember(dst => dst.STARA_ZAPST, config => config.MapFrom(src => src.STARA_ZAPSTSpecified ? src.STARA_ZAPST : null))
-                .ForMember(dst => dst.VREDNOST_UNOVCLJIV, config => config.MapFrom(src => src.VREDNOST_UNOVCLJIVSpecified ? src.VREDNOST_UNOVCLJIV : null))
-                .ForMember(dst => dst.VREDNOST_PROMO_NEUNOVCLJIV, config => config.MapFrom(src => src.VREDNOST_PROMO_NEUNOVCLJIVSpecified ? src.VREDNOST_PROMO_NEUNOVCLJIV : null))
-                .ForMember(dst => dst.STARA_VREDNOST_UNOVCLJIV, config => config.MapFrom(src => src.STARA_VREDNOST_UNOVCLJIVSpecified ? src.STARA_VREDNOST_UNOVCLJIV : null))
-                .ForMember(dst => dst.STARA_VREDNOST_NEUNOVCLJIV, config => config.MapFrom(src => src.STARA_VREDNOST_NEUNOVCLJIVSpecified ? src.STARA_VREDNOST_NEUNOVCLJIV : null));
-
-            // The commission percentage is read from ODST_PROV but stored in
-            // KONCN_PLACILO_ODST_PROV. The names differ, so name matching would never connect
-            // them, and removing this rule leaves the destination unset. RekaPadPravilaOpis is
-            // ignored on purpose: this map never fills it, and without the Ignore the
-            // configuration check would report it as unmapped.
-            CreateMap<SisPosIGRALNA_NAPRAVA_IGRA_Type, SisPosIgralnaNapravaIgra>()
-                .ForMember(dst => dst.RekaPadPravilaOpis, config => config.Ignore())
-                .ForMember(dst => dst.KONCN_PLACILO_ODST_PROV, config => config.MapFrom(src => src.ODST_PROVSpecified ? src.ODST_PROV : null))
-                .ForMember(dst => dst.VELJA_DO, config => config.MapFrom(src => src.VELJA_DOSpecified ? src.VELJA_DO : null))
-                .ForMember(dst => dst.DATUM_SPREMEMBE, config => config.MapFrom(src => src.DATUM_SPREMEMBESpecified ? src.DATUM_SPREMEMBE : null));
-
-            // A user without an end date keeps DATUM_DO null rather than a minimum date.
-            CreateMap<KoRegistriUporabnik_Type, KoRegistriUporabnik>()
-                .ForMember(dst => dst.DATUM_DO, config => config.MapFrom(src => src.DATUM_DOSpecified ? src.DATUM_DO : null));
-
-            // The closing time, the outcome time and the winnings amount may be missing on a game
-            // that is still open. Leaving them null keeps such a game distinct from one that
-            // closed with zero.
-            CreateMap<DnevnikiSisSpletnaIgra_Type, DnevnikiSisSpletnaIgra>()
-                .ForMember(dst => dst.Cas_Zakljucni, config => config.MapFrom(src => src.Cas_ZakljucniSpecified ? src.Cas_Zakljucni : null))
-                .ForMember(dst => dst.Cas_Izida, config => config.MapFrom(src => src.Cas_IzidaSpecified ? src.Cas_Izida : null))
-                .ForMember(dst => dst.Znesek_Priigrani, config => config.MapFrom(src => src.Znesek_PriigraniSpecified ? (long?)src.Znesek_Priigrani : null))
-                .ForMember(dst => dst.Znesek_ZAK, config => config.MapFrom(src => src.Znesek_ZAKSpecified ? src.Znesek_ZAK : null));
-
-            // The destination members are lower case and the source members use mixed case, for
-            // example Sklad_DEL and Datum_Vnos. Each one still gets an explicit rule, because the
-            // value has to be gated on its Specified flag. The month goes through (long?) so that
-            // the null branch has a type.
-            CreateMap<DnevnikiSisKlaSkladDobitek_Type, DnevniSisKlaSkladDobitka>()
-                .ForMember(dst => dst.mesec, config => config.MapFrom(src => src.MesecSpecified ? (long?)src.Mesec : null))
-                .ForMember(dst => dst.vpl_vr, config => config.MapFrom(src => src.VPL_VRSpecified ? src.VPL_VR : null))
-                .ForMember(dst => dst.izpl_vr, config => config.MapFrom(src => src.IZPL_VRSpecified ? src.IZPL_VR : null))
-                .ForMember(dst => dst.sklad_del, config => config.MapFrom(src => src.Sklad_DELSpecified ? src.Sklad_DEL : null))
-                .ForMember(dst => dst.sklad_vr, config => config.MapFrom(src => src.Sklad_VRSpecified ? src.Sklad_VR : null))
-                .ForMember(dst => dst.sklad_pov, config => config.MapFrom(src => src.Sklad_POVSpecified ? src.Sklad_POV : null))
-                .ForMember(dst => dst.datum_vnos, config => config.MapFrom(src => src.Datum_VnosSpecified ? src.Datum_Vnos : null))
-                .ForMember(dst => dst.datum_spr, config => config.MapFrom(src => src.Datum_SPRSpecified ? src.Datum_SPR : null));
-
-            // The event number and the change type are optional, just like the event dates.
-            CreateMap<DnevnikiSisKlaDogodki_Type, DnevnikiSisKlaDogodki>()
-                .ForMember(dst => dst.Datum_Dogodka, config => config.MapFrom(src => src.Datum_DogodkaSpecified ? src.Datum_Dogodka : null))
-                .ForMember(dst => dst.Datum_Objave, config => config.MapFrom(src => src.Datum_ObjaveSpecified ? src.Datum_Objave : null))
-                .ForMember(dst => dst.Datum_SPR, config => config.MapFrom(src => src.Datum_SPRSpecified ? src.Datum_SPR : null))
-                .ForMember(dst => dst.st_dogodka, config => config.MapFrom(src => src.St_DogodkaSpecified ? src.St_Dogodka : null))
-                .ForMember(dst => dst.vrsta_spr, config => config.MapFrom(src => src.Vrsta_SPRSpecified ? src.Vrsta_SPR : null));
-
-            // Every optional date, draw, count and fund amount on a round is gated separately.
-            // Because of that, a partly filled round keeps null wherever the message left a value
-            // out, including the fund totals Sklad_VR and Sklad_VR_Skupaj.
-            CreateMap<DnevnikiSisKlaPrometKrog_Type, SisKlaKrog>()
-                .ForMember(dst => dst.Datum, config => config.MapFrom(src => src.DatumSpecified ? src.Datum : null))
-                .ForMember(dst => dst.Datum_VNOS, config => config.MapFrom(src => src.Datum_VNOSSpecified ? src.Datum_VNOS : null))
-                .ForMember(dst => dst.Datum_SPR, config => config.MapFrom(src => src.Datum_SPRSpecified ? src.Datum_SPR : null))
-                .ForMember(dst => dst.Datum_ROK, config => config.MapFrom(src => src.Datum_ROKSpecified ? src.Datum_ROK : null))
-                .ForMember(dst => dst.Datum_OD, config => config.MapFrom(src => src.Datum_ODSpecified ? src.Datum_OD : null))
-                .ForMember(dst => dst.Datum_DO, config => config.MapFrom(src => src.Datum_DOSpecified ? src.Datum_DO : null))
-                .ForMember(dst => dst.Zrebanje_CAS, config => config.MapFrom(src => src.Zrebanje_CASSpecified ? src.Zrebanje_CAS : null))
-                .ForMember(dst => dst.Zrebanje_ST, config => config.MapFrom(src => src.Zrebanje_STSpecified ? src.Zrebanje_ST : null))
-                .ForMember(dst => dst.Krog_Leto, config => config.MapFrom(src => src.Krog_LetoSpecified ? src.Krog_Leto : null))
-                .ForMember(dst => dst.VPL_ST, config => config.MapFrom(src => src.VPL_STSpecified ? src.VPL_ST : null))
-                .ForMember(dst => dst.VPL_VR, config => config.MapFrom(src => src.VPL_VRSpecified ? src.VPL_VR : null))
-                .ForMember(dst => dst.VPL_VR_NETO, config => config.MapFrom(src => src.VPL_VR_NETOSpecified ? src.VPL_VR_NETO : null))
-                .ForMember(dst => dst.SkladR1_VR, config => config.MapFrom(src => src.SkladR1_VRSpecified ? src.SkladR1_VR : null))
-                .ForMember(dst => dst.SkladR2_VR, config => config.MapFrom(src => src.SkladR2_VRSpecified ? src.SkladR2_VR : null))
-                .ForMember(dst => dst.SkladR_VR, config => config.MapFrom(src => src.SkladR_VRSpecified ? src.SkladR_VR : null))
-                .ForMember(dst => dst.Sklad_VR, config => config.MapFrom(src => src.Sklad_VRSpecified ? src.Sklad_VR : null))
-                .ForMember(dst => dst.Sklad_POV, config => config.MapFrom(src => src.Sklad_POVSpecified ? src.Sklad_POV : null))
-                .ForMember(dst => dst.Sklad_POV_REZ, config => config.MapFrom(src => src.Sklad_POV_REZSpecified ? src.Sklad_POV_REZ : null))
-                .ForMember(dst => dst.Sklad_VR_Skupaj, config => config.MapFrom(src => src.Sklad_VR_SkupajSpecified ? src.Sklad_VR_Skupaj : null));
-
-            // Maps with no member rules depend entirely on AutoMapper's name matching. If any of
-            // these source types has a value with a ...Specified companion, an absent element
-            // reaches the model as that type's default, not as null.
-            CreateMap<DnevnikiSisKlaPrometDan_Type, SisKlaPrometDan>();
-
-            CreateMap<PorociloSisKlaMessage_Type, PorociloSisKlaMessage>();
-
-            CreateMap<DnevnikiPelsaliaIgralneKartice_Type, PelsaliaIgralneKartice>();
-
-            CreateMap<DnevnikiPelsaliaRbp_Type, PelsaliaRbp>();
-
-            CreateMap<DnevnikiPelsaliaIzid_Type, PelsaliaIzid>();
-
-            CreateMap<DnevnikiPelsaliaProgresivaVplacilo_Type, PelsaliaProgresivaVplacilo>();
-
-            CreateMap<DnevnikiPelsaliaProgresivaStanje_Type, DnevnikiPelsaliaProgresivaStanje>();
-
-            CreateMap<DnevnikiPelsaliaListic_Type, DnevnikiPelsaliaListic>();
-
-            CreateMap<DnevnikiPelsaliaBrezgotovinskoPoslovanje_Type, PelsaliaBrezgotovinskoPoslovanje>();
-
-            CreateMap<DnevnikiPelsaliaBlagajnaPromet_Type, PelsaliaBlagajnaPromet>();
-
-            // This is the largest set of optional members. It covers old values, new values,
-            // balances split into cashable, non-cashable and promo parts, and the authorisation,
-            // time and device acknowledgement fields. Each is carried over only when its Specified
-            // flag is set. When the schema gains a new optional field, add a matching rule here.
-            // Otherwise the plain name match copies the default even when the element was absent.
-            CreateMap<DnevnikiPelsaliaDogodekPromet_Type, DnevnikiPelsaliaDogodekPrometModel>()
-                .ForMember(dst => dst.STARA_VREDNOST, config => config.MapFrom(src => src.STARA_VREDNOSTSpecified ? src.STARA_VREDNOST : null))
-                .ForMember(dst => dst.STARA_ZAPST, config => config.MapFrom(src => src.STARA_ZAPSTSpecified ? src.STARA_ZAPST : null))
-                .ForMember(dst => dst.VRSTA_KREDITA, config => config.MapFrom(src => src.VRSTA_KREDITASpecified ? src.VRSTA_KREDITA : null))
-                .ForMember(dst => dst.STARA_VREDNOST_UNOVCLJIV, config => config.MapFrom(src => src.STARA_VREDNOST_UNOVCLJIVSpecified ? src.STARA_VREDNOST_UNOVCLJIV : null))
-                .ForMember(dst => dst.STARA_VREDNOST_NEUNOVCLJIV, config => config.MapFrom(src => src.STARA_VREDNOST_NEUNOVCLJIVSpecified ? src.STARA_VREDNOST_NEUNOVCLJIV : null))
-                .ForMember(dst => dst.VREDNOST, config => config.MapFrom(src => src.VREDNOSTSpecified ? src.VREDNOST : null))
-                .ForMember(dst => dst.VREDNOST_UNOVCLJIV, config => config.MapFrom(src => src.VREDNOST_UNOVCLJIVSpecified ? src.VREDNOST_UNOVCLJIV : null))
-                .ForMember(dst => dst.VREDNOST_PROMO_UNOVCLJIV, config => config.MapFrom(src => src.VREDNOST_PROMO_UNOVCLJIVSpecified ? src.VREDNOST_PROMO_UNOVCLJIV : null))
-                .ForMember(dst => dst.VREDNOST_NEUNOVCLJIV, config => config.MapFrom(src => src.VREDNOST_NEUNOVCLJIVSpecified ? src.VREDNOST_NEUNOVCLJIV : null))
-                .ForMember(dst => dst.VREDNOST_PROMO_NEUNOVCLJIV, config => config.MapFrom(src => src.VREDNOST_PROMO_NEUNOVCLJIVSpecified ? src.VREDNOST_PROMO_NEUNOVCLJIV : null))
-                .ForMember(dst => dst.STANJE_UNOVCL_SALDO, config => config.MapFrom(src => src.STANJE_UNOVCL_SALDOSpecified ? src.STANJE_UNOVCL_SALDO : null))
-                .ForMember(dst => dst.STANJE_PLACLJIV_SALDO_UNOVCLJIV, config => config.MapFrom(src => src.STANJE_PLACLJIV_SALDO_UNOVCLJIVSpecified ? src.STANJE_PLACLJIV_SALDO_UNOVCLJIV : null))
-                .ForMember(dst => dst.STANJE_PLACLJIV_SALDO_NEUNOVCLJIV, config => config.MapFrom(src => src.STANJE_PLACLJIV_SALDO_NEUNOVCLJIVSpecified ? src.STANJE_PLACLJIV_SALDO_NEUNOVCLJIV : null))
-                .ForMember(dst => dst.STANJE_SREDSTEV, config => config.MapFrom(src => src.STANJE_SREDSTEVSpecified ? src.STANJE_SREDSTEV : null))
-                .ForMember(dst => dst.STANJE_BLOC_NEISPLACANI, config => config.MapFrom(src => src.STANJE_BLOC_NEISPLACANISpecified ? src.STANJE_BLOC_NEISPLACANI : null))
-                .ForMember(dst => dst.PREDHODNO_STANJE_BLOC_NEISPLACANI, config => config.MapFrom(src => src.PREDHODNO_STANJE_BLOC_NEISPLACANISpecified ? src.PREDHODNO_STANJE_BLOC_NEISPLACANI : null))
-                .ForMember(dst => dst.NACIN_AVTORIZACIJE, config => config.MapFrom(src => src.NACIN_AVTORIZACIJESpecified ? src.NACIN_AVTORIZACIJE : null))
-                .ForMember(dst => dst.VREME, config => config.MapFrom(src => src.VREMESpecified ? src.VREME : null))
-                .ForMember(dst => dst.DEVICE_ACK_ID, config => config.MapFrom(src => src.DEVICE_ACK_IDSpecified ? src.DEVICE_ACK_ID : null))
-                .ForMember(dst => dst.NOVO_STANJE_UNOVCL_SALDO, config => config.MapFrom(src => src.NOVO_STANJE_UNOVCL_SALDOSpecified ? src.NOVO_STANJE_UNOVCL_SALDO : null))
-                .ForMember(dst => dst.NOVO_STANJE_PLACLJIV_SALDO_UNOVCLJIV, config => config.MapFrom(src => src.NOVO_STANJE_PLACLJIV_SALDO_UNOVCLJIVSpecified ? src.NOVO_STANJE_PLACLJIV_SALDO_UNOVCLJIV : null))
-                .ForMember(dst => dst.NOVO_STANJE_PLACLJIV_SALDO_NEUNOVCLJIV, config => config.MapFrom(src => src.NOVO_STANJE_PLACLJIV_SALDO_NEUNOVCLJIVSpecified ? src.NOVO_STANJE_PLACLJIV_SALDO_NEUNOVCLJIV : null))
-                .ForMember(dst => dst.NOVO_STANJE_SREDSTEV, config => config.MapFrom(src => src.NOVO_STANJE_SREDSTEVSpecified ? src.NOVO_STANJE_SREDSTEV : null))
-                .ForMember(dst => dst.NOVO_STANJE_BLOC_NEISPLACANI, config => config.MapFrom(src => src.NOVO_STANJE_BLOC_NEISPLACANISpecified ? src.NOVO_STANJE_BLOC_NEISPLACANI : null));
-
-            CreateMap<DnevnikiPelsaliaStevecPreskok_Type, DnevnikiPelsaliaStevecPreskok>();
-
-            CreateMap<KoRegistriGenerator_Type, KoRegistriGeneratorModel>();
-
-            CreateMap<KoRegistriIgraSsi_Type, KoRegistriIgraSsi>();
-
-            CreateMap<KoRegistriProgresivaNivo_Type, KoRegistriProgresivaNivo>();
-
-            CreateMap<KoRegistriProgresivaDelitev_Type, KoRegistriDelitev>();
-
-            CreateMap<KoRegistriProgresiva_Type, KoRegistriProgresiva>();
-
-            // As for the device game record, RekaPadPravilaOpis is not filled from the message.
-            // Only the validity end date and the change date are optional here.
-            CreateMap<KoRegistriIGRALNA_NAPRAVA_Type, KoRegistriIgralnaNaprava>()
-                .ForMember(dst => dst.RekaPadPravilaOpis, config => config.Ignore())
-                .ForMember(dst => dst.VELJA_DO, config => config.MapFrom(src => src.VELJA_DOSpecified ? src.VELJA_DO : null))
-                .ForMember(dst => dst.DATUM_SPREMEMBE, config => config.MapFrom(src => src.DATUM_SPREMEMBESpecified ? src.DATUM_SPREMEMBE : null));
-
-            CreateMap<KoRegistriKiosek_Type, KoRegistriKiosek>();
-
-            CreateMap<EsUrejanjeRbp_Type, EsRbp>();
-
-            // The edit and token administration entries below are mapped by name only. They carry
-            // no explicit member rules.
-            CreateMap<EsUrejanjeCreditFile_Type, EsCreditFile>();
-            CreateMap<EsUrejanjePotniSez_Type, EsPotniSez>();
-            CreateMap<EsUrejanjeRbpOpombeStorno_Type, EsRbpOpombeStorno>();
-            CreateMap<EsUrejanjeOpomba_Type, EsOpomba>();                
-            CreateMap<EsAdminEnovajIzplacaniVracljivaPredplacila_Type, EsIzplacaniVracljivaPredplacila>();
-            CreateMap<EsAdmZetonRefilUserID_Type, EsRefilUserId>();
-        }
+        // Message root. SchemaVersion carries the version attribute, which selects the validation rules.
+        CreateMap<Xsd.V1_2.PELSALIA_Sporocilo, PelsaliaSporocilo>()
+            .ForMember(d => d.SchemaVersion, o => o.MapFrom(s => s.version));
+        // Header. The concession is sent as Koncesija_NO_ID.
+        CreateMap<Xsd.V1_2.Posiljatelj_Type, Posiljatelj>()
+            .ForMember(d => d.Koncesija, o => o.MapFrom(s => s.Koncesija_NO_ID));
+        // Body and message lists map by name. Status replies (StatusnoSporocilo) are not modelled.
+        CreateMap<Xsd.V1_2.PELSALIABody_Type, PelsaliaBody>();
+        // A data request. End date, amount and device kind are optional.
+        CreateMap<Xsd.V1_2.Zahteva_NO_Type, ZahtevaNo>()
+            .ForMember(d => d.DatumDo, o => o.Condition(s => s.Datum_DoSpecified))
+            .ForMember(d => d.ZnesekPriigrani, o => o.Condition(s => s.Znesek_PriigraniSpecified))
+            .ForMember(d => d.VrstaIn, o => o.Condition(s => s.VRSTA_INSpecified));
+        CreateMap<Xsd.V1_2.RegistriPelsaliaMessage_Type, RegistriPelsaliaMessage>();
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaMessage_Type, DnevnikiPelsaliaMessage>();
+        CreateMap<Xsd.V1_2.RegistriDnevnikiSisPosMessage_Type, RegistriDnevnikiSisPosMessage>();
+        // Registers with no optional members map by name.
+        CreateMap<Xsd.V1_2.KoRegistriIgra_Type, KoRegistriIgra>();
+        CreateMap<Xsd.V1_2.KoRegistriProgresivaLst_Type, KoRegistriProgresivaLst>();
+        CreateMap<Xsd.V1_2.KoRegistriDogodek_Type, KoRegistriDogodek>();
+        CreateMap<Xsd.V1_2.KoRegistriBlagajna_Type, KoRegistriBlagajna>();
+        CreateMap<Xsd.V1_2.KoRegistriZeton_Type, KoRegistriZeton>();
+        // The end date of a user is optional.
+        CreateMap<Xsd.V1_2.KoRegistriUporabnik_Type, KoRegistriUporabnik>()
+            .ForMember(d => d.DatumDo, o => o.Condition(s => s.DATUM_DOSpecified));
+        CreateMap<Xsd.V1_2.KoRegistriGeneratorLst_Type, KoRegistriGeneratorLst>();
+        // Meter readings and stakes have no optional members.
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaStevecUrni_Type, DnevnikiPelsaliaStevecUrni>();
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaStevecDogodek_Type, DnevnikiPelsaliaStevecDogodek>();
+        CreateMap<Xsd.V1_2.DnevnikiPelsaliaStavaDobitek_Type, DnevnikiPelsaliaStavaDobitek>();
+        // Closing time, outcome time and the amounts won are set only once the game has ended.
+        CreateMap<Xsd.V1_2.DnevnikiSisSpletnaIgra_Type, DnevnikiSisSpletnaIgra>()
+            .ForMember(d => d.CasZakljucni, o => o.Condition(s => s.Cas_ZakljucniSpecified))
+            .ForMember(d => d.CasIzida, o => o.Condition(s => s.Cas_IzidaSpecified))
+            .ForMember(d => d.ZnesekPriigrani, o => o.Condition(s => s.Znesek_PriigraniSpecified))
+            .ForMember(d => d.ZnesekZak, o => o.Condition(s => s.Znesek_ZAKSpecified));
+        // SIS sales-point records. The members their schema type lacks are ignored.
+        CreateMap<Xsd.V1_2.SisPosRbp_Type, SisPosRbp>()
+            .ForMember(d => d.DatumDo, o => o.Condition(s => s.DATUM_DOSpecified))
+            .ForMember(d => d.SaldoPromoNeunovcljiv, o => o.Condition(s => s.SALDO_PROMO_NEUNOVCLJIVSpecified))
+            .ForMember(d => d.SaldoPlacljivNeunovcljiv, o => o.Condition(s => s.SALDO_PLACLJIV_NEUNOVCLJIVSpecified));
+        CreateMap<Xsd.V1_2.SisPosBlagajnaPromet_Type, SisPosBlagajnaPromet>()
+            .ForMember(d => d.VrstaKredita, o => o.Condition(s => s.VRSTA_KREDITASpecified))
+            .ForMember(d => d.StaraVrednost, o => o.Condition(s => s.STARA_VREDNOSTSpecified))
+            .ForMember(d => d.StaraZapst, o => o.Condition(s => s.STARA_ZAPSTSpecified))
+            .ForMember(d => d.StZetonov, o => o.Ignore())
+            .ForMember(d => d.ZetonId, o => o.Ignore())
+            .ForMember(d => d.ListicId, o => o.Ignore())
+            .ForMember(d => d.VrstaListica, o => o.Ignore())
+            .ForMember(d => d.KarticaStevilka, o => o.Ignore())
+            .ForMember(d => d.StaroStZetonov, o => o.Ignore());
+        // The game of a SIS device is sent as Igra_NO_ID.
+        CreateMap<Xsd.V1_2.SisPosIGRALNA_NAPRAVA_IGRA_Type, SisPosIgralnaNapravaIgra>()
+            .ForMember(d => d.IgraId, o => o.MapFrom(s => s.Igra_NO_ID))
+            .ForMember(d => d.OdstProv, o => o.Condition(s => s.ODST_PROVSpecified))
+            .ForMember(d => d.VeljaDo, o => o.Condition(s => s.VELJA_DOSpecified))
+            .ForMember(d => d.DatumSpremembe, o => o.Condition(s => s.DATUM_SPREMEMBESpecified))
+            .ForMember(d => d.Pozicija, o => o.Ignore())
+            .ForMember(d => d.Tokenizacija, o => o.Ignore())
+            .ForMember(d => d.TipIaNoId, o => o.Ignore())
+            .ForMember(d => d.InvSt, o => o.Ignore())
+            .ForMember(d => d.EvdSt, o => o.Ignore());
+        // Prize counts and values of one prize kind.
+        CreateMap<Xsd.V1_2.Dobitek_Type, DnevnikiSisKlaDobitek>();
     }
 }
