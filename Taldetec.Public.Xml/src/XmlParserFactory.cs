@@ -118,9 +118,7 @@ namespace Taldetec.Public.Xml
         private IXmlParser GetParserFromXml(string data)
         {
             string version = ParseVersion(data);
-            IXmlParser parser = GetParser(data, version);
-
-            return parser;
+            return GetParser(data, version);
         }
 
         private string ParseVersion(string data)

@@ -40,14 +40,14 @@ namespace Taldetec.Public.Abstractions.Menu
             // "FFFFFFFF", which parses as -1) makes Convert.ToChar throw OverflowException instead
             // of returning false.
             if (!int.TryParse(icon[iStart..iEnd], NumberStyles.HexNumber,
-                CultureInfo.InvariantCulture, out int codeBase))
+                CultureInfo.InvariantCulture, out int codePoint))
             {
                 return false;
             }
 
             menuIcon = new MenuIcon()
             {
-                Content = Char.ToString(Convert.ToChar(codeBase)),
+                Content = Char.ToString(Convert.ToChar(codePoint)),
             };
 
             return true;

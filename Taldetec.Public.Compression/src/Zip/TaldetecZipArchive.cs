@@ -19,20 +19,20 @@ namespace Taldetec.Public.Compression.Zip
 
         public static TaldetecZipArchive CreateZip(Stream archiveStream)
         {
-            var x = new TaldetecZipArchive(archiveStream);
+            var archive = new TaldetecZipArchive(archiveStream);
             // leaveOpen is true so the caller's stream survives disposal and can still be read
             // back after the zip is finalized.
-            x.Zip = new ZipArchive(x.ArchiveStream, ZipArchiveMode.Create, true);
-            return x;
+            archive.Zip = new ZipArchive(archive.ArchiveStream, ZipArchiveMode.Create, true);
+            return archive;
         }
 
         public static TaldetecZipArchive OpenZip(Stream archiveStream)
         {
-            var x = new TaldetecZipArchive(archiveStream);
+            var archive = new TaldetecZipArchive(archiveStream);
             // Read mode does not leave the stream open, so disposing this archive also closes the
             // stream passed in.
-            x.Zip = new ZipArchive(x.ArchiveStream, ZipArchiveMode.Read);
-            return x;
+            archive.Zip = new ZipArchive(archive.ArchiveStream, ZipArchiveMode.Read);
+            return archive;
         }
 
         public override async Task AddToArchive(Stream inStream, string entryName, bool flatten, CancellationToken token = default(CancellationToken))
