@@ -102,7 +102,7 @@ namespace Pelsalia.ValidationModule.Validators
         /// Codes that require InId. No 4xxx code is here, and neither are 1036, 1037, 5001, 5002 or
         /// 5012 to 5021. Those records may leave InId empty.
         /// </summary>
-        private static readonly HashSet<string> _dogodekNoIdArray = new HashSet<string> { "1001", "1002", "1003", "1004", "1005", "1006", "1007", "1008", "1009", "1010", "1011", "1012", "1013", "1014", "1015", "1016", "1017", "1018", "1019", "1020", "1021", "1022", "1023", "1024", "1025", "1026", "1027", "1028", "1029", "1030", "1031", "1032", "1033", "1034", "1035", "1038", "1039", "1040", "2001", "2002", "2003", "2004", "2005", "2006", "2007", "2008", "2009", "2010", "2011", "2012", "2013", "2014", "2015", "2016", "2017", "5003", "5004", "5005", "5006", "5007", "5008", "5009", "5010", "5011" };
+        private static readonly HashSet<string> _dogodekPromet21505DogodekNoIdAllowed = new HashSet<string> { "1001", "1002", "1003", "1004", "1005", "1006", "1007", "1008", "1009", "1010", "1011", "1012", "1013", "1014", "1015", "1016", "1017", "1018", "1019", "1020", "1021", "1022", "1023", "1024", "1025", "1026", "1027", "1028", "1029", "1030", "1031", "1032", "1033", "1034", "1035", "1038", "1039", "1040", "2001", "2002", "2003", "2004", "2005", "2006", "2007", "2008", "2009", "2010", "2011", "2012", "2013", "2014", "2015", "2016", "2017", "5003", "5004", "5005", "5006", "5007", "5008", "5009", "5010", "5011" };
 
         /// <summary>
         /// 21514, 21515 and 21516 use identical code lists: ProgId, Sklad and Nivo are required
@@ -200,7 +200,7 @@ namespace Pelsalia.ValidationModule.Validators
         ;
 
         /// <summary>
-        /// InId is required only for codes in _dogodekNoIdArray. A record with an empty InId and a
+        /// InId is required only for codes in _dogodekPromet21505DogodekNoIdAllowed. A record with an empty InId and a
         /// 4xxx code passes.
         /// </summary>
         private static Func<DnevnikiPelsaliaDogodekPromet, ValidationContext, ValidationResultItem?> DogodekPromet21505InIdEmpty
@@ -209,7 +209,7 @@ namespace Pelsalia.ValidationModule.Validators
         } = (DnevnikiPelsaliaDogodekPromet h, ValidationContext c) =>
         {
             // Either a filled InId or a code outside the list is enough to pass.
-            if (!h.InId.IsEmpty() || !_dogodekNoIdArray.Contains(h.DogodekNoId))
+            if (!h.InId.IsEmpty() || !_dogodekPromet21505DogodekNoIdAllowed.Contains(h.DogodekNoId))
             {
                 return null;
             }

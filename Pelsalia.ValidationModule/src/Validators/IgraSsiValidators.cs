@@ -24,7 +24,7 @@ namespace Pelsalia.ValidationModule.Validators
         /// </summary>
         public static List<Func<KoRegistriIgraSsi, ValidationContext, ValidationResultItem?>> Init(string version)
         {
-            var informer = new List<Func<KoRegistriIgraSsi, ValidationContext, ValidationResultItem?>>
+            var validationList = new List<Func<KoRegistriIgraSsi, ValidationContext, ValidationResultItem?>>
             {
                 IgraSsi20501TipKoncesionarja,
                 IgraSsi20502IgraSsiIdEmpty,
@@ -52,7 +52,7 @@ namespace Pelsalia.ValidationModule.Validators
 
             // Order of the list is the order results are produced; GetVersionedValidators drops
             // entries whose version attribute does not apply.
-            return informer.GetVersionedValidators(version);
+            return validationList.GetVersionedValidators(version);
         }
 
         /// <summary>

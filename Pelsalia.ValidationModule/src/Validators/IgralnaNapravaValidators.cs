@@ -52,10 +52,10 @@ public static class IgralnaNapravaValidators
                 .WithName(nameof(IgralnaNaprava20003PozicijaEmpty))
             : null;
 
-    private static readonly HashSet<int> _igralnaNaprava20004DenominacijaAllowed = [1, 5];
+    private static readonly HashSet<int> _igralnaNaprava20004VrstaInAllowed = [1, 5];
 
     private static Func<IIgralnaNapravaModel, ValidationContext, ValidationResultItem?> IgralnaNaprava20004DenominacijaEmpty { get; } = (data, _) =>
-        data.VrstaIn.CheckIfVrstaInOk(_igralnaNaprava20004DenominacijaAllowed) && data.Denominacija == null
+        data.VrstaIn.CheckIfVrstaInOk(_igralnaNaprava20004VrstaInAllowed) && data.Denominacija == null
             ? new ValidationResultItem(ValidationErr.AplikacijskaNapraveIgralnihIger20004)
                 .ForValueText(nameof(data.Denominacija), data.Denominacija, nameof(data.InId), data.InId)
                 .WithName(nameof(IgralnaNaprava20004DenominacijaEmpty))
@@ -66,10 +66,10 @@ public static class IgralnaNapravaValidators
     /// required for 1 and 5 and rejected for 2, 3 and 4. Keep the two sets complementary when
     /// editing either one.
     /// </summary>
-    private static readonly HashSet<int> _igralnaNaprava20005DenominacijaAllowed = [2,3,4];
+    private static readonly HashSet<int> _igralnaNaprava20005VrstaInAllowed = [2,3,4];
 
     private static Func<IIgralnaNapravaModel, ValidationContext, ValidationResultItem?> IgralnaNaprava20005DenominacijaEmpty { get; } = (data, _) =>
-        data.VrstaIn.CheckIfVrstaInOk(_igralnaNaprava20005DenominacijaAllowed) && data.Denominacija != null
+        data.VrstaIn.CheckIfVrstaInOk(_igralnaNaprava20005VrstaInAllowed) && data.Denominacija != null
             ? new ValidationResultItem(ValidationErr.AplikacijskaNapraveIgralnihIger20005)
                 .ForValueText(nameof(data.Denominacija), data.Denominacija, nameof(data.InId), data.InId)
                 .WithName(nameof(IgralnaNaprava20005DenominacijaEmpty))

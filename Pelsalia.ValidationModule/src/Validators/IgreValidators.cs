@@ -19,7 +19,7 @@ namespace Pelsalia.ValidationModule.Validators
         /// </summary>
         public static List<Func<Contracts.Model.Registri.KoRegistriIgra, ValidationContext, ValidationResultItem?>> Init(string version)
         {
-            var informer = new List<Func<Contracts.Model.Registri.KoRegistriIgra, ValidationContext, ValidationResultItem?>>
+            var validationList = new List<Func<Contracts.Model.Registri.KoRegistriIgra, ValidationContext, ValidationResultItem?>>
             {
                 Igra20101TipKoncesionarja,
                 Igra20102IgraIdEmpty,
@@ -31,7 +31,7 @@ namespace Pelsalia.ValidationModule.Validators
                 Igra20105VrstaInEmpty,
             };
 
-            return informer.GetVersionedValidators(version);
+            return validationList.GetVersionedValidators(version);
         }
 
         private static Func<Contracts.Model.Registri.KoRegistriIgra, ValidationContext, ValidationResultItem?>

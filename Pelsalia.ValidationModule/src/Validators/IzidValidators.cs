@@ -17,7 +17,7 @@ namespace Pelsalia.ValidationModule.Validators
         /// </summary>
         public static List<Func<DnevnikiPelsaliaIzid, ValidationContext, ValidationResultItem?>> Init(string version)
         {
-            var informer = new List<Func<DnevnikiPelsaliaIzid, ValidationContext, ValidationResultItem?>>
+            var validationList = new List<Func<DnevnikiPelsaliaIzid, ValidationContext, ValidationResultItem?>>
             {
                 Izid22001TipKoncesionarja,
                 Izid22002ZapstEmpty,
@@ -34,7 +34,7 @@ namespace Pelsalia.ValidationModule.Validators
                     ),
             };
 
-            return informer.GetVersionedValidators(version);
+            return validationList.GetVersionedValidators(version);
         }
 
         private static Func<DnevnikiPelsaliaIzid, ValidationContext, ValidationResultItem?>

@@ -487,14 +487,14 @@ public abstract class PelsaliaXmlValidator : BaseValidator<PelsaliaSporocilo>, I
         return Task.FromResult(res);
     }
     
-    private Task<List<ValidationResultItem>> ValidateIgralnaNaprava(ValidationContext context, List<KoRegistriIgralnaNaprava> igreSsi)
+    private Task<List<ValidationResultItem>> ValidateIgralnaNaprava(ValidationContext context, List<KoRegistriIgralnaNaprava> igralneNaprave)
     {
         List<ValidationResultItem> res = new();
 
-        if (igreSsi == null || igreSsi.Count <= 0) 
+        if (igralneNaprave == null || igralneNaprave.Count <= 0) 
             return Task.FromResult(res);
         
-        foreach (var item in igreSsi)
+        foreach (var item in igralneNaprave)
         {
             foreach (var m in _igralnaNapravaValidators)
             {
