@@ -151,18 +151,16 @@ public static class RbpValidators
     };
 
     /// <summary>
-    /// Status is read through a cast to IStatusRazlog. Every record passed here must implement that
-    /// interface, or the cast throws InvalidCastException. This part covers entry kind 5 only.
+    /// This part covers entry kind 5 only.
     /// </summary>
     private static Func<IRbp, ValidationContext, ValidationResultItem?> SisPosRbp22207StatusEmpty1 { get; } = (h, _) =>
     {
-        // The short-circuit means the cast is never reached for entry kinds other than 5.
-        if (h.VrstaIn != 5 || ((IStatusRazlog)h).Status.CheckIfStatusOk(_sisPosRbp22207StatusAllowed))
+        if (h.VrstaIn != 5 || h.Status.CheckIfStatusOk(_sisPosRbp22207StatusAllowed))
         {
             return null;
         }
         return new ValidationResultItem(ValidationErr.PelsaliaRbp22207StatusEmpty)
-            .ForValueText(nameof(IStatusRazlog.Status), ((IStatusRazlog)h).Status, nameof(h.RbpId), h.RbpId)
+            .ForValueText(nameof(IStatusRazlog.Status), h.Status, nameof(h.RbpId), h.RbpId)
             .WithName(nameof(SisPosRbp22207StatusEmpty1));
     };
 
@@ -172,12 +170,12 @@ public static class RbpValidators
     /// </summary>
     private static Func<IRbp, ValidationContext, ValidationResultItem?> SisPosRbp22207StatusEmpty2 { get; } = [PelsaliaValidatorVersion("1.1")][PelsaliaValidatorVersion("1.2")] (h, _) =>
     {
-        if (h.VrstaIn != 1 || ((IStatusRazlog)h).Status.CheckIfStatusOk(_sisPosRbp22207StatusAllowed))
+        if (h.VrstaIn != 1 || h.Status.CheckIfStatusOk(_sisPosRbp22207StatusAllowed))
         {
             return null;
         }
         return new ValidationResultItem(ValidationErr.PelsaliaRbp22207StatusEmpty)
-            .ForValueText(nameof(IStatusRazlog.Status), ((IStatusRazlog)h).Status, nameof(h.RbpId), h.RbpId)
+            .ForValueText(nameof(IStatusRazlog.Status), h.Status, nameof(h.RbpId), h.RbpId)
             .WithName(nameof(SisPosRbp22207StatusEmpty2));
     };
 

@@ -33,7 +33,7 @@ public static class SisPosRbpValidators
     /// </summary>
     public static List<Func<SisPosRbp, ValidationContext, ValidationResultItem?>> Init()
     {
-        var validators = new List<Func<SisPosRbp, ValidationContext, ValidationResultItem?>>
+        return new List<Func<SisPosRbp, ValidationContext, ValidationResultItem?>>
         {
             SisPosRbp22201TipKoncesionarja,
             SisPosRbp22202RbpIdEmpty,
@@ -45,7 +45,6 @@ public static class SisPosRbpValidators
             SisPosRbp22207StatusEmpty,
             SisPosRbp22210StatusEmpty,
         };
-        return validators;
     }
 
 

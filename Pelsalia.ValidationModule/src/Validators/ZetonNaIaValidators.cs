@@ -38,7 +38,7 @@ namespace Pelsalia.ValidationModule.Validators
             {
                 if (!ValidationExtensions.CheckIfTipKoncesionarjaOk(c.TipKoncesionarja))
                     return new ValidationResultItem(ValidationErr.ZetonNaIa20801TipKoncesionarja, null, null, null)
-                        .ForValueText($"{nameof(ValidationContext.TipKoncesionarja)}", c.TipKoncesionarja)
+                        .ForValueText(nameof(ValidationContext.TipKoncesionarja), c.TipKoncesionarja)
                         .WithName(nameof(ZetonNaIa20801TipKoncesionarja));
 
                 return null;
@@ -54,7 +54,7 @@ namespace Pelsalia.ValidationModule.Validators
                 if (h.ZetonId.IsEmpty())
                     return new ValidationResultItem(ValidationErr.ZetonNaIa20802ZetonIdEmpty, null, null, null)
                         .ForValueText(
-                            $"{nameof(KoRegistriZeton.ZetonId)}",
+                            nameof(KoRegistriZeton.ZetonId),
                             h.ZetonId)
                         .WithName(nameof(ZetonNaIa20802ZetonIdEmpty));
 
@@ -66,9 +66,9 @@ namespace Pelsalia.ValidationModule.Validators
             {
                 if (h.Vrsta.IsEmpty())
                     return new ValidationResultItem(ValidationErr.ZetonNaIa20803VrstaEmpty, null, null, null).ForValueText(
-                        $"{nameof(KoRegistriZeton.Vrsta)}",
+                        nameof(KoRegistriZeton.Vrsta),
                         h.Vrsta,
-                        $"{nameof(KoRegistriZeton.ZetonId)}", h.ZetonId)
+                        nameof(KoRegistriZeton.ZetonId), h.ZetonId)
                         .WithName(nameof(ZetonNaIa20803VrstaEmpty));
 
                 return null;
@@ -84,9 +84,9 @@ namespace Pelsalia.ValidationModule.Validators
                 // many.
                 if (h.Vrednost.LessZero())
                     return new ValidationResultItem(ValidationErr.ZetonNaIa20804VrednostEmpty, null, null, null).ForValueText(
-                        $"{nameof(KoRegistriZeton.Vrednost)}",
+                        nameof(KoRegistriZeton.Vrednost),
                         h.Vrednost,
-                        $"{nameof(KoRegistriZeton.ZetonId)}", h.ZetonId)
+                        nameof(KoRegistriZeton.ZetonId), h.ZetonId)
                         .WithName(nameof(ZetonNaIa20804VrednostEmpty));
 
                 return null;
@@ -97,9 +97,9 @@ namespace Pelsalia.ValidationModule.Validators
             {
                 if (h.Opis.IsEmpty())
                     return new ValidationResultItem(ValidationErr.ZetonNaIa20805OpisEmpty, null, null, null).ForValueText(
-                        $"{nameof(KoRegistriZeton.Opis)}",
+                        nameof(KoRegistriZeton.Opis),
                         h.Opis,
-                        $"{nameof(KoRegistriZeton.ZetonId)}", h.ZetonId)
+                        nameof(KoRegistriZeton.ZetonId), h.ZetonId)
                         .WithName(nameof(ZetonNaIa20805OpisEmpty));
 
                 return null;

@@ -40,9 +40,7 @@ public class PelsaliaXmlValidatorFactory(ILogger<PelsaliaXmlValidatorFactory> lo
             throw new ArgumentException($"Ne najdem XML validatorja za verzijo {data.Version}");
         }
 
-        var result = await validator.Validate(identifikator, data, token);
-
-        return result;
+        return await validator.Validate(identifikator, data, token);
     }
 
 }
