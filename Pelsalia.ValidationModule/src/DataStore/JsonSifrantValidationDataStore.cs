@@ -8,17 +8,15 @@ using Pelsalia.Abstractions.Interfaces;
 namespace Pelsalia.ValidationModule.DataStore;
 
 /// <summary>
-/// Looks a code up in a JSON array of codes under Data/Json, reading the file on every call like
-/// KoncesijaVrstaKoncesionarja; an unknown code does not exist.
+/// Looks a code up in a JSON array of codes under Data/Json, read once on the first lookup; an
+/// unknown code does not exist.
 /// </summary>
 public abstract class JsonSifrantValidationDataStore(string fileName) : IValidationDataStore
 {
-    public async Task<bool> SifraExists(string sifra)
-    {
-        await using FileStream openStream = File.OpenRead(Path.Combine(AppContext.BaseDirectory, "Data", "Json", fileName));
-        List<string>? data = await JsonSerializer.DeserializeAsync<List<string>>(openStream);
-        return data != null && data.Contains(sifra);
-    }
+    private readonly Lazy<HashSet<string>> _codes = new(() =>
+        JsonSerializer.Deserialize<HashSet<string>>(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Data", "Json", fileName))) ?? []);
+
+    public Task<bool> SifraExists(string sifra) => Task.FromResult(_codes.Value.Contains(sifra));
 }
 
 public class DogodekNoValidationDataStore() : JsonSifrantValidationDataStore("DogodekNo.json"), IDogodekNoValidationDataStore;
