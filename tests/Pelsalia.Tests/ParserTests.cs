@@ -51,7 +51,9 @@ public class ParserTests
         var parser = Parser(version);
         var errors = new List<NapakaModel> { new() { Koda = ValidationErr.Global10102KoncesijaEmpty, Opis = "no concession" } };
 
-        dynamic reply = parser.GenerateStatusMessage("PELSALIA5_12_0007_1", "DOC1", "12", "7", errors, "bad xml").Sporocilo;
+        var generated = parser.GenerateStatusMessage("PELSALIA5_12_0007_1", "DOC1", "12", "7", errors, "bad xml");
+        dynamic reply = generated.Sporocilo;
+        Assert.Equal((string)reply.Posiljatelj.DocRefID, generated.DocRefId);
         dynamic status = reply.PELSALIABody.StatusnoSporocilo[0];
         Assert.Equal(rejected, status.Status.ToString());
         Assert.Equal(new[] { "10102 no concession", "10001 bad xml" },

@@ -61,6 +61,7 @@ public class PelsaliaXmlParserV1_1 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
         var result = new Contracts.Model.GeneratedStatusMessage
         {
             Identifikator = identifikatorStatusnegaSporocila,
+            DocRefId = posiljateljDocRefId,
             Sporocilo = new PELSALIA_Sporocilo
             {
                 PELSALIABody = new PELSALIABody_Type

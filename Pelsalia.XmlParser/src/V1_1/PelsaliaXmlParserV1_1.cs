@@ -41,7 +41,7 @@ public class PelsaliaXmlParserV1_1 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
 
     /// <summary>
     /// Builds an accept (O) or reject (N) reply. A non-empty error is appended to the caller's
-    /// errors list. DocRefId is not set on the result here, though it is used in the sender block.
+    /// errors list.
     /// </summary>
     public GeneratedStatusMessage GenerateStatusMessage(
         string itemIdentifikator,
@@ -64,6 +64,7 @@ public class PelsaliaXmlParserV1_1 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
         var result = new GeneratedStatusMessage()
         {
             Identifikator = targetIdentifikator,
+            DocRefId = docRefId,
             Sporocilo = new PELSALIA_Sporocilo
             {
                 PELSALIABody = new PELSALIABody_Type

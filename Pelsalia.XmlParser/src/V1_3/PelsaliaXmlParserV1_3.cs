@@ -64,6 +64,7 @@ public class PelsaliaXmlParserV1_3 : TaldetecXmlParser<PELSALIA_Sporocilo>, IPel
         var result = new GeneratedStatusMessage()
         {
             Identifikator = targetIdentifikator,
+            DocRefId = docRefId,
             Sporocilo = new PELSALIA_Sporocilo
             {
                 PELSALIABody = new PELSALIABody_Type
