@@ -27,6 +27,13 @@ public class FoundationTests
         foreach (var (name, text) in new[] { ("a.xml", "one"), ("b.xml", "two") })
             Assert.Equal(text, new StreamReader(await read.Extract(name)).ReadToEnd());
         await Assert.ThrowsAsync<ArgumentException>(() => read.Extract("missing.xml"));
+
+        var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zip");
+        using (var archive = await facade.CreateArchive(file))
+            await archive.AddToArchive(new MemoryStream("one"u8.ToArray()), "a.xml", true);
+        using (var reopened = await facade.OpenArchive(file))
+            Assert.Equal(["a.xml"], reopened.GetEntries().Select(e => e.EntryId));
+        File.Delete(file);
     }
 
     private const string Header = "<Posiljatelj><Prireditelj_NO_ID>12345678</Prireditelj_NO_ID><Koncesija_NO_ID>I1</Koncesija_NO_ID>"

@@ -17,12 +17,12 @@ namespace Taldetec.Public.Compression.Zip
 
         private ZipArchive Zip { get; set; }
 
-        public static TaldetecZipArchive CreateZip(Stream archiveStream)
+        public static TaldetecZipArchive CreateZip(Stream archiveStream, bool leaveOpen = true)
         {
             var archive = new TaldetecZipArchive(archiveStream);
-            // leaveOpen is true so the caller's stream survives disposal and can still be read
-            // back after the zip is finalized.
-            archive.Zip = new ZipArchive(archive.ArchiveStream, ZipArchiveMode.Create, true);
+            // leaveOpen is true by default so the caller's stream survives disposal and can still be
+            // read back after the zip is finalized; a stream the archive owns is closed with it.
+            archive.Zip = new ZipArchive(archive.ArchiveStream, ZipArchiveMode.Create, leaveOpen);
             return archive;
         }
 

@@ -20,9 +20,8 @@ namespace Taldetec.Public.Compression.Zip
 
         public Task<TaldetecArchive> CreateArchive(string fileName, CancellationToken token = default(CancellationToken))
         {
-            // The FileStream is created here, and a zip in Create mode leaves it open, so it is
-            // never closed through the archive.
-            return CreateArchive(File.Create(fileName), token);
+            // The archive owns the FileStream created here, so disposing the archive closes the file.
+            return Task.FromResult((TaldetecArchive)TaldetecZipArchive.CreateZip(File.Create(fileName), false));
         }
 
         public Task<TaldetecArchive> OpenArchive(Stream archiveStream, CancellationToken token = default(CancellationToken))
